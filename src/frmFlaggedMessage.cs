@@ -570,7 +570,7 @@ namespace Gold_Ticket
                     // one left.
                     txtReviewMessage.Text = string.Empty;    // Clear the text on the rich text control before delete.
 
-                    objDAL.deleteFlaggedMessage(msgDT.Rows[index]);  // delete the flagged message
+                    objDAL.deleteFlaggedMsg(msgDT.Rows[index]);  // delete the flagged message
 
 
                     // Away from the first row, the view steps back without reloading. At row 0 the

@@ -49,7 +49,7 @@ namespace Gold_Ticket
             // Header clicks report row index -1, which would fail on Rows[].
             if (e.RowIndex < 0)
                 return;
-            objUtilities.openUrl(dgViewLinks.Rows[e.RowIndex].Cells[1].Value.ToString());
+            objUtilities.openUrl(dgViewLinks.Rows[e.RowIndex].Cells[0].Value.ToString());
         }
     }
 }

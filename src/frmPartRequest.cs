@@ -99,8 +99,7 @@ namespace Gold_Ticket
         private void list1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             clearContols();
-            frmList1 objList1 = new frmList1();
-            objList1.ShowDialog();
+            new frmList() { flag = 1, Text = "Member Code for List 1" }.ShowDialog();
         }
 
         private void listToolStripMenuItem_Click(object sender, EventArgs e)

@@ -117,6 +117,7 @@ namespace Gold_Ticket
             this.btnPriview.TabIndex = 3;
             this.btnPriview.Text = "Preview";
             this.btnPriview.UseVisualStyleBackColor = true;
+            this.btnPriview.Click += new System.EventHandler(this.btnPriview_Click);
             this.btnPriview.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.control_KeyPress);
             // 
             // txtProgress

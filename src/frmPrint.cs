@@ -36,6 +36,17 @@ namespace Gold_Ticket
         }
 
         /// <summary>
+        /// Shows the member roster (the local members table) in the print preview.
+        /// </summary>
+        private void btnPriview_Click(object sender, EventArgs e)
+        {
+            frmPrintShow objfrmPrintShow = new frmPrintShow();
+            objfrmPrintShow.Text = "Print Member Roster";
+            objfrmPrintShow.setMemberTable(UtilCode.DAL.createInstance().getMembers());
+            objfrmPrintShow.ShowDialog();
+        }
+
+        /// <summary>
         /// To close the form on a key press.
         /// </summary>
         private void control_KeyPress(object sender, KeyPressEventArgs e)

@@ -1,4 +1,3 @@
-using glblClasses;
 using System;
 using System.Windows.Forms;
 

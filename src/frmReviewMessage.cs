@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using Gold_Ticket.Properties;
-using GoldTicketData;
+using static Gold_Ticket.GoldTicketData;
 using Gold_Ticket.UtilCode;
 
 #endregion

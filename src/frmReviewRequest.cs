@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using GoldTicketData;
+using static Gold_Ticket.GoldTicketData;
 using Gold_Ticket.UtilCode;
 using System.Drawing;
 

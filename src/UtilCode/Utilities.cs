@@ -9,19 +9,18 @@ using System.Xml;
 using System.Diagnostics;
 using System.Management;
 
-namespace DalmeFen.UtilCode
+namespace Gold_Ticket.UtilCode
 {
 	public class Utilities
 	{
 		public string userCode="";
 		public string userKey="";
 
-		public frmMessage objfrmMessage;
 		private DAL objDAL;
 		public static int load;
 		public static Utilities singleton=null;
 		private static string strMSG;
-		public static DalmeFenData.msgdataDataTable msgDT=new DalmeFenData.msgdataDataTable();
+		public static GoldTicketData.msgdataDataTable msgDT=new GoldTicketData.msgdataDataTable();
 		public static int readCounter=0;
 
 		public void closeForm(KeyPressEventArgs e, Form frm)
@@ -208,7 +207,7 @@ namespace DalmeFen.UtilCode
 			builder.AppendLine();
 			objDAL=DAL.createInstance();
 			string fromMember;
-			DalmeFenData.membersRow member=objDAL.getMemberDetail(dr[1].ToString());
+			GoldTicketData.membersRow member=objDAL.getMemberDetail(dr[1].ToString());
 			
 			if(member!=null)
 				fromMember =dr[1].ToString() + " , " + member.name + " , " + member.city + " , " + member.state;
@@ -244,7 +243,7 @@ namespace DalmeFen.UtilCode
 
 			builder.AppendLine();
 			string fromMember;
-			DalmeFenData.membersRow member=DAL.createInstance().getMemberDetail(msgFrom.Trim());
+			GoldTicketData.membersRow member=DAL.createInstance().getMemberDetail(msgFrom.Trim());
 			
 			if(member!=null)
 				fromMember =msgFrom + " , " + member.name + " , " + member.city + " , " + member.state;
@@ -396,7 +395,7 @@ namespace DalmeFen.UtilCode
 				
 
 			objDAL=DAL.createInstance();
-			DalmeFenData.fbacknsfDataTable dtFBNSF=objDAL.getFeedBackNSF("F");
+			GoldTicketData.fbacknsfDataTable dtFBNSF=objDAL.getFeedBackNSF("F");
 			try
 			{
 				// An empty feedback table shows nothing at all, not even the offer to add
