@@ -443,14 +443,9 @@ namespace Gold_Ticket.UtilCode
 		{
 			if(message!=null && !message.Equals(string.Empty))
 			{
-				// Order matters here. The five-%20 tab token must be decoded before the single
-				// %20, or a tab would come back as five spaces.
-				message=message.Replace("%20%20%20%20%20" ,"\t");
-				message=message.Replace("%90" ,"#");
-				// Any literal "%20", "%30" or "%90" typed in the original text is also decoded
-				// here, so such text cannot pass through unchanged.
-				message=message.Replace("%20" ," ");
-				message=message.Replace("%30" ,"\n");
+				// Order matters here. The %%word%% tokens go first, or a digit code such as %20
+				// would be read out of "%%lessthan%%20"; the five-%20 tab token must be decoded
+				// before the single %20, or a tab would come back as five spaces.
 				message=message.Replace("%%lessthan%%","<");
 				message=message.Replace("%%morethan%%" ,">");
 				message=message.Replace("%%attherate%%" ,"@");
@@ -458,6 +453,12 @@ namespace Gold_Ticket.UtilCode
 				// '.
 				message=message.Replace("%%singlequotes%%","'");
 				message=message.Replace("%%singlequotes%%","`");
+				message=message.Replace("%20%20%20%20%20" ,"\t");
+				message=message.Replace("%90" ,"#");
+				// Any literal "%20", "%30" or "%90" typed in the original text is also decoded
+				// here, so such text cannot pass through unchanged.
+				message=message.Replace("%20" ," ");
+				message=message.Replace("%30" ,"\n");
 			
 			}
 			return message;

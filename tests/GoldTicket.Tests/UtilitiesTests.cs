@@ -56,9 +56,9 @@ namespace GoldTicket.Tests
             Assert.Equal("Past Due: Late yard's code - GHI", lines[0]);
             Assert.StartsWith("Transaction Date", lines[3]);
             Assert.Equal(new[] { "2024-01-05", "INV-100", "PO-7", "left door", "Gil", "120.00" },
-                lines[4].Split(new[] { "  " }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToArray());
+                lines[4].Trim().Split(new[] { "  " }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToArray());
             Assert.Equal(new[] { "2024-01-09", "INV-222", "PO-9", "rear bumper", "Hal", "80.50" },
-                lines[5].Split(new[] { "  " }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToArray());
+                lines[5].Trim().Split(new[] { "  " }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToArray());
             Assert.Equal("Please pay now", lines[8]);
         }
 
