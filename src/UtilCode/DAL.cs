@@ -101,7 +101,7 @@ namespace Gold_Ticket.UtilCode
             GoldTicketData.msgdataDataTable dt = new GoldTicketData.msgdataDataTable();
             fill(dt, "select * from msgdata where ',' || replace(msgto, ' ', '') || ',' like '%,' || @p0 || ',%' and oid > @p1 order by oid",
                 Utilities.createInstance().userCode, msgoid);
-            List<string> filtered = new List<string>(Properties.Settings.Default.TypeCode.Split(','));
+            List<string> filtered = new List<string>(Properties.Settings.Default.TypeCode.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
             foreach (DataRow dr in dt.Select())
             {
                 GoldTicketData.membersRow member = getMemberDetail(dr[1].ToString());
