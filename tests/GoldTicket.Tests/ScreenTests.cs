@@ -42,9 +42,27 @@ namespace GoldTicket.Tests
             return f => f.BeginInvoke((Action)(() => step(f)));
         }
 
+        /// <summary>
+        /// Reads the saved user settings back from disk; the run's server address and database,
+        /// which are set only in memory, are kept.
+        /// </summary>
+        private static void Reload()
+        {
+            object url = Settings.Default["Gold_Ticket_GoldTicket_WS_soapserver"];
+            object db = Settings.Default["GoldTicketConnectionString"];
+            Settings.Default.Reload();
+            Settings.Default["Gold_Ticket_GoldTicket_WS_soapserver"] = url;
+            Settings.Default["GoldTicketConnectionString"] = db;
+        }
+
         private static string[] Items(Form form, string list)
         {
             return Ui.Get<ListBox>(form, list).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+        }
+
+        private static string[] Codes(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
         }
 
         private static string Root(string file)
@@ -139,10 +157,11 @@ namespace GoldTicket.Tests
             RichTextBox txt = Ui.Get<RichTextBox>(nsf, "txtNsfList");
             Assert.Equal("", txt.Text);
 
+            string customer = "Walt Ruiz " + Guid.NewGuid().ToString("N").Substring(0, 8);
             bool stayedOpen = false;
             Ui.Run(() => Ui.Click(nsf, "btnEdit"), Later(a =>
             {
-                Ui.Get<TextBox>(a, "txtToCode").Text = "Walt Ruiz";
+                Ui.Get<TextBox>(a, "txtToCode").Text = customer;
                 Ui.Get<RichTextBox>(a, "txtNsf").Text = "cheque 1042 returned <unpaid>";
                 Ui.Click(a, "btnSend");
                 stayedOpen = a.Visible;
@@ -158,18 +177,78 @@ namespace GoldTicket.Tests
             Assert.Contains("To   : Bob Miller", txt.Text);
             Ui.Click(nsf, "btnEndArrow");
             Assert.Contains("From : ABC", txt.Text);
-            Assert.Contains("To   : Walt Ruiz         Phone No:617-555-0199", txt.Text);
+            Assert.Contains("To   : " + customer + "         Phone No:617-555-0199", txt.Text);
             Assert.Contains("cheque 1042 returned <unpaid>", txt.Text);
             Ui.Click(nsf, "btnFristArrow");
             Assert.Contains("Sam Jones", txt.Text);
 
             Ui.Run(() => Ui.Click(nsf, "btnSearch"), s =>
             {
-                Ui.Get<TextBox>(s, "txtMemCode").Text = "Walt Ruiz";
+                Ui.Get<TextBox>(s, "txtMemCode").Text = customer;
                 Ui.Click(s, "btnSearch");
             });
-            Assert.Contains("To   : Walt Ruiz", txt.Text);
+            Assert.Contains("To   : " + customer + " ", txt.Text);
             nsf.Close();
+        }
+
+        [Fact]
+        public void MemberListShowsTheMembersFeedbackOrOffersToAddIt()
+        {
+            DAL.createInstance().rebuildMembers();
+            DAL.createInstance().rebuildFeedBackNSF();
+            string[] codes = null;
+            string selected = null, feedback = null, offeredTo = null;
+            Form shownFeedback = null;
+            Ui.Run(() => Utilities.createInstance().showMemberList("ABC"), Later(m =>
+            {
+                DataGridView grid = Ui.Get<DataGridView>(m, "dgMembers");
+                codes = Codes(grid, "colCode");
+                selected = grid.CurrentRow.Cells["colCode"].Value.ToString();
+                Ui.Click(m, "btnFeedback");
+                grid.CurrentCell = grid.Rows[Array.IndexOf(codes, "NET01")].Cells[0];
+                Ui.Click(m, "btnFeedback");
+                m.Close();
+            }), fb =>
+            {
+                shownFeedback = fb;
+                feedback = Ui.Get<RichTextBox>(fb, "txtFeedback").Text;
+                fb.DialogResult = DialogResult.Cancel;
+            }, Ui.Reply(DialogResult.Yes), add =>
+            {
+                offeredTo = Ui.Get<TextBox>(add, "txtToCode").Text;
+                add.DialogResult = DialogResult.Cancel;
+            });
+            shownFeedback.Dispose();
+
+            Assert.Equal(new[] { "ABC", "DEF", "GHI", "NET01", "OLD", "XYZ" }, codes);
+            Assert.Equal("ABC", selected);
+            Assert.Contains("From : GHI", feedback);
+            Assert.Contains("To   : ABC", feedback);
+            Assert.Contains("part as described", feedback);
+            Assert.Equal(new[] { "Alert: There is no feedback for this member,would you like to add feedback for  [ NET01 ]." }, Ui.Shown);
+            Assert.Equal("NET01", offeredTo);
+        }
+
+        [Fact]
+        public void RosterPreviewShowsEveryLocalMember()
+        {
+            DAL.createInstance().rebuildMembers();
+            frmPrint print = new frmPrint();
+            print.Show();
+            string[] codes = null;
+            string title = null;
+            Form preview = null;
+            Ui.Run(() => Ui.Click(print, "btnPriview"), p =>
+            {
+                preview = p;
+                title = p.Text;
+                codes = Codes((DataGridView)Ui.Get<Control>(p, "reportViewer1").Controls["reportGrid"], "code");
+                p.DialogResult = DialogResult.Cancel;
+            });
+            preview.Dispose();
+            print.Close();
+            Assert.Equal("Print Member Roster", title);
+            Assert.Equal(new[] { "ABC", "DEF", "GHI", "NET01", "OLD", "XYZ" }, codes);
         }
 
         [Fact]
@@ -203,7 +282,7 @@ namespace GoldTicket.Tests
 
             Ui.Click(f, "btnSave");
             Assert.True(f.IsDisposed || !f.Visible);
-            Settings.Default.Reload();
+            Reload();
             Assert.Equal("305,617", Settings.Default.TypeCode);
 
             frmAreaCodeFilter again = new frmAreaCodeFilter();
@@ -260,7 +339,7 @@ namespace GoldTicket.Tests
             Ui.Click(setup, "btnSave");
 
             // A later start reads the saved choices back; the screens then show them.
-            Settings.Default.Reload();
+            Reload();
             new SetFontColor();
             Assert.Equal("DejaVu Serif", SetFontColor.objFont.Name);
             Assert.Equal(12f, SetFontColor.objFont.Size);
@@ -277,7 +356,7 @@ namespace GoldTicket.Tests
             frmSetUp again = new frmSetUp();
             again.Show();
             Ui.Click(again, "btnSetDefault");
-            Settings.Default.Reload();
+            Reload();
             Assert.Equal(Settings.Default.objDefalutFont, Settings.Default.objFont);
             Assert.Equal(Color.Black.ToArgb(), Settings.Default.objFontColor.ToArgb());
             Assert.Equal(Color.White.ToArgb(), Settings.Default.objColor.ToArgb());
