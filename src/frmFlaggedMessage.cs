@@ -530,9 +530,9 @@ namespace Gold_Ticket
             if (msgDT != null && msgDT.Rows.Count > 0)
             {
                 objUtilities.setFlaggedUnFlagged(msgDT.Rows[index]);
-                // Reloaded after the toggle so later actions read fresh rows. The index and the
-                // text shown are left as they were.
-                msgDT = objDAL.getFlaggedMsg();
+                // Reloaded and shown again after the toggle, so later actions act on the message
+                // shown.
+                fillData();
 
             }
             else

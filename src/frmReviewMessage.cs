@@ -1021,15 +1021,15 @@ namespace Gold_Ticket
             index++;
             if (inbox == 0)
             {
-                // Past the last row index keeps growing with each press while the display stays on
-                // the last message. A following back step lands one below the overrun value, not
-                // on the previous message.
+                // Past the last row the index steps back, so the actions stay on the message shown.
                 if (msgSentDT != null && index >= 0 && index < msgSentDT.Rows.Count)
                 {
                     Settings.Default.indexDM = index;
                     Settings.Default.Save();
                     displayMessage(objUtilities.displayMessage(msgSentDT.Rows[index]), msgSentDT.Rows[index]);
                 }
+                else
+                    index--;
             }
             else
             {
@@ -1072,14 +1072,16 @@ namespace Gold_Ticket
             index--;
             if (inbox == 0)
             {
-                // index-- has already run, so stepping back from 0 leaves index at -1. Later calls
-                // that check index > -1 then report no message until a navigation resets it.
+                // Before the first row the index steps forward again, so the actions stay on the
+                // message shown.
                 if (index >= 0 && msgSentDT.Rows.Count > index)
                 {
                     Settings.Default.indexDM = index;
                     Settings.Default.Save();
                     displayMessage(objUtilities.displayMessage(msgSentDT.Rows[index]), msgSentDT.Rows[index]);
                 }
+                else
+                    index++;
             }
             else
             {

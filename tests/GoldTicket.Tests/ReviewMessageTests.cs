@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Gold_Ticket;
 using Gold_Ticket.UtilCode;
@@ -21,11 +20,17 @@ namespace GoldTicket.Tests
             app.Start("ABC");
             dal = DAL.createInstance();
             dal.rebuildMembers();
+            dal.fetchNewMessages();
+        }
+
+        private static string Text(Form f)
+        {
+            return Ui.Get<RichTextBox>(f, "txtReviewMessage").Text;
         }
 
         private static void AssertShows(Form f, object oid)
         {
-            Assert.Contains("MSGID: " + oid + "\n", Ui.Get<RichTextBox>(f, "txtReviewMessage").Text);
+            Assert.Contains("MSGID: " + oid + "\n", Text(f));
         }
 
         private static List<string> Oids(DataTable table)
@@ -34,6 +39,27 @@ namespace GoldTicket.Tests
             foreach (DataRow dr in table.Rows)
                 oids.Add(dr["oid"].ToString());
             return oids;
+        }
+
+        private static frmReviewMessage OpenSent()
+        {
+            frmReviewMessage f = frmReviewMessage.createInstance();
+            f.inbox = 0;
+            f.Show();
+            return f;
+        }
+
+        /// <summary>
+        /// Flags the seed requests to ABC (oids 2, 3, 5) and opens the flagged view.
+        /// </summary>
+        private frmFlaggedMessage OpenFlagged()
+        {
+            DataTable requests = dal.getReviewRequest();
+            for (int i = 0; i < 3; i++)
+                dal.setFlaggedMsg(requests.Rows[i]);
+            frmFlaggedMessage f = frmFlaggedMessage.createInstance();
+            f.Show();
+            return f;
         }
 
         /// <summary>
@@ -59,33 +85,45 @@ namespace GoldTicket.Tests
         private static List<string> Print(Form f)
         {
             List<string> oids = new List<string>();
-            Form dialog = null;
             Ui.Run(() => Ui.Click(f, "btnPrint"), p =>
             {
-                dialog = p;
                 DataGridView grid = (DataGridView)Ui.Get<Control>(p, "reportViewer1").Controls["reportGrid"];
                 foreach (DataGridViewRow row in grid.Rows)
                     oids.Add(row.Cells["oid"].Value.ToString());
                 p.DialogResult = DialogResult.Cancel;
             });
-            dialog.Dispose();
             return oids;
+        }
+
+        /// <summary>
+        /// Fills a dialog's text boxes and presses its button after the tick that found it, so
+        /// that a message box it opens is answered too.
+        /// </summary>
+        private static void Dialog(Form f, string button, string ok, params string[] boxValues)
+        {
+            Ui.Run(() => Ui.Click(f, button), d => d.BeginInvoke((Action)(() =>
+            {
+                for (int i = 0; i < boxValues.Length; i += 2)
+                    Ui.Get<TextBox>(d, boxValues[i]).Text = boxValues[i + 1];
+                Ui.Click(d, ok);
+            })));
         }
 
         private static void Search(Form f, string yard, string date)
         {
-            Ui.Run(() => Ui.Click(f, "btnSearch"), s =>
-            {
-                Ui.Get<TextBox>(s, "txtYard").Text = yard;
-                Ui.Get<TextBox>(s, "txtDate").Text = date;
-                Ui.Click(s, "btnSearch");
-            });
+            Dialog(f, "btnSearch", "btnSearch", "txtYard", yard, "txtDate", date);
+        }
+
+        private static string Label(Form f)
+        {
+            Label label = Ui.Get<Label>(f, "lblFilterMessage");
+            return label.Visible ? label.Text : "";
         }
 
         [Fact]
-        public void SentMessagesNavigateReplyEditFlagPrintDeleteAndSearch()
+        public void SentViewNavigatesRepliesEditsFlagsDeletesAndSearches()
         {
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string tag = Guid.NewGuid().ToString("N");
             Assert.True(dal.sendMessage("ABC", "DEF,GHI", "first " + tag));
             Assert.True(dal.sendMessage("ABC", "XYZ", "second " + tag));
             dal.fetchNewMessages();
@@ -93,11 +131,9 @@ namespace GoldTicket.Tests
             int last = sent.Rows.Count - 1;
             DataRow first = sent.Rows[last - 1];
 
-            frmReviewMessage f = frmReviewMessage.createInstance();
-            f.inbox = 0;
-            f.Show();
+            frmReviewMessage f = OpenSent();
             AssertShows(f, sent.Rows[last]["oid"]);
-            Assert.Contains("second " + tag, Ui.Get<RichTextBox>(f, "txtReviewMessage").Text);
+            Assert.Contains("second " + tag, Text(f));
             Ui.Click(f, "btnFristArrow");
             AssertShows(f, 1);
             Ui.Click(f, "btnRightArrow");
@@ -107,13 +143,8 @@ namespace GoldTicket.Tests
             Ui.Click(f, "btnLeftArrow");
             AssertShows(f, first["oid"]);
 
-            // Reply goes back to the sender (column 1), edit to the recipients (column 2).
-            string[] reply = OpenPartRequest(f, "btnReply");
-            Assert.Equal("ABC", reply[0]);
-            Assert.Contains("first " + tag, reply[1]);
-            string[] edit = OpenPartRequest(f, "btnEdit");
-            Assert.Equal("DEF,GHI", edit[0]);
-            Assert.Contains("first " + tag, edit[1]);
+            Assert.Equal(new[] { "ABC", "\r\nfirst " + tag }, OpenPartRequest(f, "btnReply"));
+            Assert.Equal(new[] { "DEF,GHI", "\r\nfirst " + tag }, OpenPartRequest(f, "btnEdit"));
 
             int id = Convert.ToInt32(first["id"]);
             Ui.Run(() => Ui.Click(f, "btnFlagged"), Ui.Reply(DialogResult.Yes));
@@ -123,64 +154,34 @@ namespace GoldTicket.Tests
             Assert.StartsWith("Unmark message", Ui.Shown[0]);
             Assert.False(dal.isFlagged(id));
 
-            Assert.Equal(new List<string> { first["oid"].ToString() }, Print(f));
-
             Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
-            List<string> left = Oids(dal.getSentMessages());
-            Assert.DoesNotContain(first["oid"].ToString(), left);
-            Assert.Equal(sent.Rows.Count - 1, left.Count);
+            List<string> left = Oids(sent);
+            left.Remove(first["oid"].ToString());
+            Assert.Equal(left, Oids(dal.getSentMessages()));
             AssertShows(f, sent.Rows[last - 2]["oid"]);
 
             // Only the seed message oid 1 was sent by ABC on 1 March 2024.
             Search(f, "", new DateTime(2024, 3, 1).ToShortDateString());
-            Assert.Equal("Search Result: 1 messages found", Ui.Get<Label>(f, "lblFilterMessage").Text);
+            Assert.Equal("Search Result: 1 messages found", Label(f));
             AssertShows(f, 1);
-            f.Close();
-        }
-
-        [Fact]
-        public void FlaggedMessageShowsPrintsSearchesAndDeletes()
-        {
-            dal.fetchNewMessages();
-            DataTable requests = dal.getReviewRequest();
-            DataRow newest = requests.Rows[requests.Rows.Count - 1];
-            frmReviewRequest r = frmReviewRequest.createInstance();
-            r.Show();
-            Ui.Run(() => Ui.Click(r, "btnFlagged"), Ui.Reply(DialogResult.Yes));
-            r.Close();
-            Assert.Equal(new List<string> { newest["oid"].ToString() }, Oids(dal.getFlaggedMsg()));
-
-            frmFlaggedMessage f = frmFlaggedMessage.createInstance();
-            f.Show();
-            AssertShows(f, newest["oid"]);
-            Assert.Equal(new List<string> { newest["oid"].ToString() }, Print(f));
-
-            Search(f, newest["msgfrom"].ToString(), "");
-            Assert.Equal("Search Result: 1 messages found", Ui.Get<Label>(f, "lblFilterMessage").Text);
-            AssertShows(f, newest["oid"]);
-
-            Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
-            Assert.Equal(0, dal.getFlaggedMsg().Rows.Count);
-            Assert.Contains(newest["oid"].ToString(), Oids(dal.getReviewRequest()));
+            Search(f, "DEF", "");
+            Assert.Equal(new[] { "Alert: There is no search result found" }, Ui.Shown);
+            Assert.Equal("", Label(f));
+            AssertShows(f, sent.Rows[last]["oid"]);
             f.Close();
         }
 
         [Fact]
         public void SentViewKeepsItsActionsOnTheMessageShownAtEitherEnd()
         {
-            dal.fetchNewMessages();
             DataTable sent = dal.getSentMessages();
             string newest = sent.Rows[sent.Rows.Count - 1]["oid"].ToString();
-            frmReviewMessage f = frmReviewMessage.createInstance();
-            f.inbox = 0;
-            f.Show();
+            frmReviewMessage f = OpenSent();
 
-            // Next on the newest stays there, and Print prints it.
             Ui.Click(f, "btnRightArrow");
             AssertShows(f, newest);
             Assert.Equal(new List<string> { newest }, Print(f));
 
-            // Previous on the first stays there, and Delete deletes it.
             Ui.Click(f, "btnFristArrow");
             Ui.Click(f, "btnLeftArrow");
             AssertShows(f, 1);
@@ -191,30 +192,81 @@ namespace GoldTicket.Tests
         }
 
         [Fact]
-        public void UnflaggingAndDeletingChangeOnlyTheGivenRow()
+        public void FlaggedViewShowsSearchesUnflagsAndDeletesTheMessageShown()
         {
-            dal.fetchNewMessages();
-            DataTable requests = dal.getReviewRequest();
-            for (int i = 0; i < 3; i++)
-                dal.setFlaggedMsg(requests.Rows[i]);
+            frmFlaggedMessage f = OpenFlagged();
+            AssertShows(f, 5);
 
-            // Seed requests to ABC, flagged: oids 2, 3, 5.
-            frmFlaggedMessage f = frmFlaggedMessage.createInstance();
-            f.Show();
-            Ui.Click(f, "btnFristArrow");
-            AssertShows(f, 2);
+            Search(f, "GHI", "");
+            Assert.Equal("Search Result: 1 messages found", Label(f));
+            AssertShows(f, 3);
+
             Ui.Run(() => Ui.Click(f, "btnFlagged"), Ui.Reply(DialogResult.Yes));
             Assert.StartsWith("Unmark message", Ui.Shown[0]);
-            Assert.Equal(new List<string> { "3", "5" }, Oids(dal.getFlaggedMsg()));
+            Assert.Equal(new List<string> { "2", "5" }, Oids(dal.getFlaggedMsg()));
+            AssertShows(f, 5);
 
-            // Delete asks about the message shown and removes that one only.
-            string shown = Regex.Match(Ui.Get<RichTextBox>(f, "txtReviewMessage").Text, @"MSGID: (\d+)").Groups[1].Value;
-            List<string> expected = Oids(dal.getFlaggedMsg());
-            expected.Remove(shown);
             Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
-            Assert.Equal(expected, Oids(dal.getFlaggedMsg()));
-            Assert.Equal(Oids(requests), Oids(dal.getReviewRequest()));
+            Assert.StartsWith("Erase message", Ui.Shown[0]);
+            Assert.Equal(new List<string> { "2" }, Oids(dal.getFlaggedMsg()));
+            AssertShows(f, 2);
+            Assert.Contains("5", Oids(dal.getReviewRequest()));
             f.Close();
+        }
+
+        [Fact]
+        public void KeywordFilterNarrowsSentAndFlaggedViews()
+        {
+            string tag = Guid.NewGuid().ToString("N");
+            Assert.True(dal.sendMessage("ABC", "DEF", "filter " + tag));
+            Assert.True(dal.sendMessage("ABC", "DEF", "other"));
+            dal.fetchNewMessages();
+            string oid = dal.getSentMessages().Select("msg='filter " + tag + "'")[0]["oid"].ToString();
+
+            frmReviewMessage r = OpenSent();
+            Dialog(r, "btnFilter", "btnOK", "txtKeyword", tag.ToUpper());
+            Assert.Equal("Keyword Filter set to [ " + tag.ToUpper() + " ] and 1 message found", Label(r));
+            AssertShows(r, oid);
+            r.Close();
+
+            frmFlaggedMessage f = OpenFlagged();
+            Dialog(f, "btnFilter", "btnOK", "txtKeyword", "fender");
+            Assert.Equal("Keyword Filter set to [ fender ] and 1 message found", Label(f));
+            AssertShows(f, 3);
+            f.Close();
+        }
+
+        [Fact]
+        public void PrintShowsOnlyTheCurrentMessage()
+        {
+            frmReviewMessage r = OpenSent();
+            Ui.Click(r, "btnFristArrow");
+            Assert.Equal(new List<string> { "1" }, Print(r));
+            r.Close();
+
+            frmFlaggedMessage f = OpenFlagged();
+            Ui.Click(f, "btnLeftArrow");
+            Assert.Equal(new List<string> { "3" }, Print(f));
+            f.Close();
+        }
+
+        [Fact]
+        public void FlaggingUnflaggingAndDeletingChangeOnlyTheGivenRow()
+        {
+            DataTable requests = dal.getReviewRequest();
+            dal.setFlaggedMsg(requests.Rows[0]);
+            dal.setFlaggedMsg(requests.Rows[1]);
+            Assert.Equal(new List<string> { "2", "3" }, Oids(dal.getFlaggedMsg()));
+            Assert.False(dal.isFlagged(Convert.ToInt32(requests.Rows[2]["id"])));
+
+            dal.deleteFlaggedMsg(requests.Rows[0]);
+            Assert.Equal(new List<string> { "3" }, Oids(dal.getFlaggedMsg()));
+
+            dal.deleteMessage(requests.Rows[1]);
+            List<string> left = Oids(requests);
+            left.Remove("3");
+            Assert.Equal(left, Oids(dal.getReviewRequest()));
+            Assert.Equal(new List<string> { "3" }, Oids(dal.getFlaggedMsg()));
         }
     }
 }
