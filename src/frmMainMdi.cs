@@ -130,8 +130,12 @@ namespace Gold_Ticket
 
         private void toolStripPartRequest_Click(object sender, EventArgs e)
         {
-            // Shown as the review windows show it; it keeps its saved place.
-            objUtilities.showForm(frmPartRequest.createInstance(), richTextBox);
+            // Shown as the review windows show it; it keeps its saved place. The window is reused,
+            // so the address and text a reply left in it are cleared.
+            frmPartRequest objFrm = frmPartRequest.createInstance();
+            objFrm.uCode = string.Empty;
+            objFrm.message = string.Empty;
+            objUtilities.showForm(objFrm, richTextBox);
         }
 
         private void toolStripReviewRequest_Click(object sender, EventArgs e)
