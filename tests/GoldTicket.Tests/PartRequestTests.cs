@@ -23,11 +23,6 @@ namespace GoldTicket.Tests
             app.Start("ABC");
         }
 
-        private static Action<Form> Later(Action<Form> step)
-        {
-            return f => f.BeginInvoke((Action)(() => step(f)));
-        }
-
         /// <summary>
         /// A new window from frmPartRequest.createInstance(): the one kept hidden by an earlier
         /// test still holds the To code and text a reply gave it.
@@ -59,7 +54,7 @@ namespace GoldTicket.Tests
             DAL.createInstance().rebuildMembers();
             string typed = "Need <alternator> for '04 \"Ford\"  F-150\n@ Al's yard #" + tag;
             frmPartRequest f = Fresh();
-            Ui.Run(() => f.ShowDialog(), Later(d =>
+            Ui.Run(() => f.ShowDialog(), Ui.Later(d =>
             {
                 Fill(d, "DEF", typed);
                 Ui.Click(d, "btnSend");
@@ -97,7 +92,7 @@ namespace GoldTicket.Tests
             DAL.createInstance().rebuildMembers();
             frmPartRequest f = Fresh();
             bool stayedOpen = false;
-            Ui.Run(() => f.ShowDialog(), Later(d =>
+            Ui.Run(() => f.ShowDialog(), Ui.Later(d =>
             {
                 Ui.Click(d, "btnSend");
                 Fill(d, "  ", tag);
@@ -123,7 +118,7 @@ namespace GoldTicket.Tests
             frmPartRequest f = Fresh();
             List<string> toBox = new List<string>();
             string listShown = null, signatureShown = null;
-            Ui.Run(() => f.ShowDialog(), Later(d =>
+            Ui.Run(() => f.ShowDialog(), Ui.Later(d =>
             {
                 TextBox to = Ui.Get<TextBox>(d, "txtToCode");
                 CheckBox[] chk = { Ui.Get<CheckBox>(d, "chkUserList1"), Ui.Get<CheckBox>(d, "chkUserList2"), Ui.Get<CheckBox>(d, "chkUserList3") };
@@ -180,7 +175,7 @@ namespace GoldTicket.Tests
             MethodInfo keyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
             frmPartRequest f = Fresh();
             bool openAfterF3 = false;
-            Ui.Run(() => f.ShowDialog(), Later(d =>
+            Ui.Run(() => f.ShowDialog(), Ui.Later(d =>
             {
                 Fill(d, "DEF", "F2 sends " + tag);
                 RichTextBox text = Ui.Get<RichTextBox>(d, "txtPartRequest");
@@ -200,7 +195,7 @@ namespace GoldTicket.Tests
             string question = " Problem: Member DEF Does not exist, Do you want to refresh member database ?";
             frmPartRequest f = Fresh();
             bool openAfterRebuild = false;
-            Ui.Run(() => f.ShowDialog(), Later(d =>
+            Ui.Run(() => f.ShowDialog(), Ui.Later(d =>
             {
                 Fill(d, "DEF", "after rebuild " + tag);
                 Ui.Click(d, "btnSend");

@@ -33,14 +33,6 @@ namespace GoldTicket.Tests
             Assert.Contains("MSGID: " + oid + "\n", Text(f));
         }
 
-        private static List<string> Oids(DataTable table)
-        {
-            List<string> oids = new List<string>();
-            foreach (DataRow dr in table.Rows)
-                oids.Add(dr["oid"].ToString());
-            return oids;
-        }
-
         private static frmReviewMessage OpenSent()
         {
             frmReviewMessage f = frmReviewMessage.createInstance();
@@ -60,58 +52,6 @@ namespace GoldTicket.Tests
             frmFlaggedMessage f = frmFlaggedMessage.createInstance();
             f.Show();
             return f;
-        }
-
-        /// <summary>
-        /// Presses a button that opens frmPartRequest and returns its To and message text.
-        /// </summary>
-        private static string[] OpenPartRequest(Form f, string button)
-        {
-            string[] seen = null;
-            Form dialog = null;
-            Ui.Run(() => Ui.Click(f, button), p =>
-            {
-                dialog = p;
-                seen = new[] { Ui.Get<TextBox>(p, "txtToCode").Text, Ui.Get<RichTextBox>(p, "txtPartRequest").Text };
-                p.DialogResult = DialogResult.Cancel;
-            });
-            dialog.Dispose();
-            return seen;
-        }
-
-        /// <summary>
-        /// Presses Print and returns the oids of the rows frmPrintShow shows.
-        /// </summary>
-        private static List<string> Print(Form f)
-        {
-            List<string> oids = new List<string>();
-            Ui.Run(() => Ui.Click(f, "btnPrint"), p =>
-            {
-                DataGridView grid = (DataGridView)Ui.Get<Control>(p, "reportViewer1").Controls["reportGrid"];
-                foreach (DataGridViewRow row in grid.Rows)
-                    oids.Add(row.Cells["oid"].Value.ToString());
-                p.DialogResult = DialogResult.Cancel;
-            });
-            return oids;
-        }
-
-        /// <summary>
-        /// Fills a dialog's text boxes and presses its button after the tick that found it, so
-        /// that a message box it opens is answered too.
-        /// </summary>
-        private static void Dialog(Form f, string button, string ok, params string[] boxValues)
-        {
-            Ui.Run(() => Ui.Click(f, button), d => d.BeginInvoke((Action)(() =>
-            {
-                for (int i = 0; i < boxValues.Length; i += 2)
-                    Ui.Get<TextBox>(d, boxValues[i]).Text = boxValues[i + 1];
-                Ui.Click(d, ok);
-            })));
-        }
-
-        private static void Search(Form f, string yard, string date)
-        {
-            Dialog(f, "btnSearch", "btnSearch", "txtYard", yard, "txtDate", date);
         }
 
         private static string Label(Form f)
@@ -143,8 +83,8 @@ namespace GoldTicket.Tests
             Ui.Click(f, "btnLeftArrow");
             AssertShows(f, first["oid"]);
 
-            Assert.Equal(new[] { "ABC", "\r\nfirst " + tag }, OpenPartRequest(f, "btnReply"));
-            Assert.Equal(new[] { "DEF,GHI", "\r\nfirst " + tag }, OpenPartRequest(f, "btnEdit"));
+            Assert.Equal(new[] { "ABC", "\r\nfirst " + tag }, Ui.OpenPartRequest(f, "btnReply"));
+            Assert.Equal(new[] { "DEF,GHI", "\r\nfirst " + tag }, Ui.OpenPartRequest(f, "btnEdit"));
 
             int id = Convert.ToInt32(first["id"]);
             Ui.Run(() => Ui.Click(f, "btnFlagged"), Ui.Reply(DialogResult.Yes));
@@ -155,16 +95,16 @@ namespace GoldTicket.Tests
             Assert.False(dal.isFlagged(id));
 
             Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
-            List<string> left = Oids(sent);
+            List<string> left = Ui.Oids(sent);
             left.Remove(first["oid"].ToString());
-            Assert.Equal(left, Oids(dal.getSentMessages()));
+            Assert.Equal(left, Ui.Oids(dal.getSentMessages()));
             AssertShows(f, sent.Rows[last - 2]["oid"]);
 
             // Only the seed message oid 1 was sent by ABC on 1 March 2024.
-            Search(f, "", new DateTime(2024, 3, 1).ToShortDateString());
+            Ui.Search(f, "", new DateTime(2024, 3, 1).ToShortDateString());
             Assert.Equal("Search Result: 1 messages found", Label(f));
             AssertShows(f, 1);
-            Search(f, "DEF", "");
+            Ui.Search(f, "DEF", "");
             Assert.Equal(new[] { "Alert: There is no search result found" }, Ui.Shown);
             Assert.Equal("", Label(f));
             AssertShows(f, sent.Rows[last]["oid"]);
@@ -180,14 +120,14 @@ namespace GoldTicket.Tests
 
             Ui.Click(f, "btnRightArrow");
             AssertShows(f, newest);
-            Assert.Equal(new List<string> { newest }, Print(f));
+            Assert.Equal(new List<string> { newest }, Ui.Print(f));
 
             Ui.Click(f, "btnFristArrow");
             Ui.Click(f, "btnLeftArrow");
             AssertShows(f, 1);
             Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
             Assert.StartsWith("Alert: Are you sure", Ui.Shown[0]);
-            Assert.DoesNotContain("1", Oids(dal.getSentMessages()));
+            Assert.DoesNotContain("1", Ui.Oids(dal.getSentMessages()));
             f.Close();
         }
 
@@ -197,20 +137,20 @@ namespace GoldTicket.Tests
             frmFlaggedMessage f = OpenFlagged();
             AssertShows(f, 5);
 
-            Search(f, "GHI", "");
+            Ui.Search(f, "GHI", "");
             Assert.Equal("Search Result: 1 messages found", Label(f));
             AssertShows(f, 3);
 
             Ui.Run(() => Ui.Click(f, "btnFlagged"), Ui.Reply(DialogResult.Yes));
             Assert.StartsWith("Unmark message", Ui.Shown[0]);
-            Assert.Equal(new List<string> { "2", "5" }, Oids(dal.getFlaggedMsg()));
+            Assert.Equal(new List<string> { "2", "5" }, Ui.Oids(dal.getFlaggedMsg()));
             AssertShows(f, 5);
 
             Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
             Assert.StartsWith("Erase message", Ui.Shown[0]);
-            Assert.Equal(new List<string> { "2" }, Oids(dal.getFlaggedMsg()));
+            Assert.Equal(new List<string> { "2" }, Ui.Oids(dal.getFlaggedMsg()));
             AssertShows(f, 2);
-            Assert.Contains("5", Oids(dal.getReviewRequest()));
+            Assert.Contains("5", Ui.Oids(dal.getReviewRequest()));
             f.Close();
         }
 
@@ -224,13 +164,13 @@ namespace GoldTicket.Tests
             string oid = dal.getSentMessages().Select("msg='filter " + tag + "'")[0]["oid"].ToString();
 
             frmReviewMessage r = OpenSent();
-            Dialog(r, "btnFilter", "btnOK", "txtKeyword", tag.ToUpper());
+            Ui.Dialog(r, "btnFilter", "btnOK", "txtKeyword", tag.ToUpper());
             Assert.Equal("Keyword Filter set to [ " + tag.ToUpper() + " ] and 1 message found", Label(r));
             AssertShows(r, oid);
             r.Close();
 
             frmFlaggedMessage f = OpenFlagged();
-            Dialog(f, "btnFilter", "btnOK", "txtKeyword", "fender");
+            Ui.Dialog(f, "btnFilter", "btnOK", "txtKeyword", "fender");
             Assert.Equal("Keyword Filter set to [ fender ] and 1 message found", Label(f));
             AssertShows(f, 3);
             f.Close();
@@ -241,12 +181,12 @@ namespace GoldTicket.Tests
         {
             frmReviewMessage r = OpenSent();
             Ui.Click(r, "btnFristArrow");
-            Assert.Equal(new List<string> { "1" }, Print(r));
+            Assert.Equal(new List<string> { "1" }, Ui.Print(r));
             r.Close();
 
             frmFlaggedMessage f = OpenFlagged();
             Ui.Click(f, "btnLeftArrow");
-            Assert.Equal(new List<string> { "3" }, Print(f));
+            Assert.Equal(new List<string> { "3" }, Ui.Print(f));
             f.Close();
         }
 
@@ -256,17 +196,17 @@ namespace GoldTicket.Tests
             DataTable requests = dal.getReviewRequest();
             dal.setFlaggedMsg(requests.Rows[0]);
             dal.setFlaggedMsg(requests.Rows[1]);
-            Assert.Equal(new List<string> { "2", "3" }, Oids(dal.getFlaggedMsg()));
+            Assert.Equal(new List<string> { "2", "3" }, Ui.Oids(dal.getFlaggedMsg()));
             Assert.False(dal.isFlagged(Convert.ToInt32(requests.Rows[2]["id"])));
 
             dal.deleteFlaggedMsg(requests.Rows[0]);
-            Assert.Equal(new List<string> { "3" }, Oids(dal.getFlaggedMsg()));
+            Assert.Equal(new List<string> { "3" }, Ui.Oids(dal.getFlaggedMsg()));
 
             dal.deleteMessage(requests.Rows[1]);
-            List<string> left = Oids(requests);
+            List<string> left = Ui.Oids(requests);
             left.Remove("3");
-            Assert.Equal(left, Oids(dal.getReviewRequest()));
-            Assert.Equal(new List<string> { "3" }, Oids(dal.getFlaggedMsg()));
+            Assert.Equal(left, Ui.Oids(dal.getReviewRequest()));
+            Assert.Equal(new List<string> { "3" }, Ui.Oids(dal.getFlaggedMsg()));
         }
     }
 }

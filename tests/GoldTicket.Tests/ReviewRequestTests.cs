@@ -37,58 +37,11 @@ namespace GoldTicket.Tests
             Assert.Contains("MSGID: " + oid + "\n", Text(f));
         }
 
-        private static List<string> Oids(DataTable table)
-        {
-            List<string> oids = new List<string>();
-            foreach (DataRow dr in table.Rows)
-                oids.Add(dr["oid"].ToString());
-            return oids;
-        }
-
         private static frmReviewRequest Open()
         {
             frmReviewRequest f = frmReviewRequest.createInstance();
             f.Show();
             return f;
-        }
-
-        /// <summary>
-        /// Presses a button that opens frmPartRequest and returns its To and message text.
-        /// </summary>
-        private static string[] OpenPartRequest(Form f, string button)
-        {
-            string[] seen = null;
-            Form dialog = null;
-            Ui.Run(() => Ui.Click(f, button), p =>
-            {
-                dialog = p;
-                seen = new[] { Ui.Get<TextBox>(p, "txtToCode").Text, Ui.Get<RichTextBox>(p, "txtPartRequest").Text };
-                p.DialogResult = DialogResult.Cancel;
-            });
-            dialog.Dispose();
-            return seen;
-        }
-
-        /// <summary>
-        /// Searches through frmSearchMsg; an alert the search raises is answered OK.
-        /// </summary>
-        private static void Search(Form f, string yard, string date)
-        {
-            Ui.Run(() => Ui.Click(f, "btnSearch"), s => s.BeginInvoke((Action)(() =>
-            {
-                Ui.Get<TextBox>(s, "txtYard").Text = yard;
-                Ui.Get<TextBox>(s, "txtDate").Text = date;
-                Ui.Click(s, "btnSearch");
-            })), Ui.Reply(DialogResult.OK));
-        }
-
-        private static void Filter(Form f, string keyword)
-        {
-            Ui.Run(() => Ui.Click(f, "btnFilter"), m =>
-            {
-                Ui.Get<TextBox>(m, "txtKeyword").Text = keyword;
-                Ui.Click(m, "btnOK");
-            });
         }
 
         [Fact]
@@ -104,10 +57,10 @@ namespace GoldTicket.Tests
             AssertShows(f, newest);
             Assert.Contains("hood for a " + tag, Text(f));
 
-            string[] reply = OpenPartRequest(f, "btnReply");
+            string[] reply = Ui.OpenPartRequest(f, "btnReply");
             Assert.Equal(yard, reply[0]);
             Assert.Contains("hood for a " + tag, reply[1]);
-            string[] edit = OpenPartRequest(f, "btnEdit");
+            string[] edit = Ui.OpenPartRequest(f, "btnEdit");
             Assert.Equal("ABC,GHI", edit[0]);
             Assert.Contains("hood for a " + tag, edit[1]);
 
@@ -136,20 +89,20 @@ namespace GoldTicket.Tests
 
             Ui.Run(() => Ui.Click(f, "btnDelete"), Ui.Reply(DialogResult.Yes));
             Assert.Equal(new[] { "Erase message: Are you sure to delete this message?" }, Ui.Shown);
-            List<string> left = Oids(dal.getReviewRequest());
+            List<string> left = Ui.Oids(dal.getReviewRequest());
             Assert.DoesNotContain(shown["oid"].ToString(), left);
             Assert.Equal(last, left.Count);
             AssertShows(f, requests.Rows[last - 2]["oid"]);
 
             Label result = Ui.Get<Label>(f, "lblFilterMessage");
-            Search(f, "GHI", "");
+            Ui.Search(f, "GHI", "");
             Assert.Equal("Search Result: " + dal.getReviewRequest().Select("msgfrom = 'GHI'").Length + " messages found", result.Text);
             AssertShows(f, 3);
-            Search(f, "", new DateTime(2024, 3, 1).ToShortDateString());
+            Ui.Search(f, "", new DateTime(2024, 3, 1).ToShortDateString());
             Assert.Equal("Search Result: 1 messages found", result.Text);
             AssertShows(f, 2);
 
-            Search(f, "NOPE", "");
+            Ui.Search(f, "NOPE", "");
             Assert.Equal(new[] { "Alert: There is no search result found" }, Ui.Shown);
             Assert.False(result.Visible);
             AssertShows(f, newest);
@@ -167,14 +120,14 @@ namespace GoldTicket.Tests
             object match = requests.Rows[requests.Rows.Count - 2]["oid"];
 
             frmReviewRequest f = Open();
-            Filter(f, tag.ToUpper());
+            Ui.Dialog(f, "btnFilter", "btnOK", "txtKeyword", tag.ToUpper());
             Label label = Ui.Get<Label>(f, "lblFilterMessage");
             Assert.Equal("Keyword Filter set to [ " + tag.ToUpper() + " ] and 1 message found", label.Text);
             AssertShows(f, match);
             Ui.Click(f, "btnEndArrow");
             AssertShows(f, match);
 
-            Filter(f, "None");
+            Ui.Dialog(f, "btnFilter", "btnOK", "txtKeyword", "None");
             Assert.False(label.Visible);
             AssertShows(f, newest);
             f.Close();
@@ -188,18 +141,7 @@ namespace GoldTicket.Tests
             Ui.Click(f, "btnFristArrow");
             Ui.Click(f, "btnRightArrow");
 
-            List<string> oids = new List<string>();
-            Form dialog = null;
-            Ui.Run(() => Ui.Click(f, "btnPrint"), p =>
-            {
-                dialog = p;
-                DataGridView grid = (DataGridView)Ui.Get<Control>(p, "reportViewer1").Controls["reportGrid"];
-                foreach (DataGridViewRow row in grid.Rows)
-                    oids.Add(row.Cells["oid"].Value.ToString());
-                p.DialogResult = DialogResult.Cancel;
-            });
-            dialog.Dispose();
-            Assert.Equal(new List<string> { "3" }, oids);
+            Assert.Equal(new List<string> { "3" }, Ui.Print(f));
             f.Close();
         }
 
@@ -213,7 +155,7 @@ namespace GoldTicket.Tests
             AssertShows(f, newest);
 
             Assert.True(dal.sendMessage(yard, "ABC", "arrived later " + tag));
-            object arrived = Oids(dal.fetchNewMessages())[0];
+            object arrived = Ui.Oids(dal.fetchNewMessages())[0];
             Ui.Click(f, "btnRightArrow");
             AssertShows(f, arrived);
             Ui.Click(f, "btnRightArrow");
@@ -231,7 +173,7 @@ namespace GoldTicket.Tests
             List<string> alerts = new List<string>();
             foreach (string code in new[] { "GHI", "NET01" })
             {
-                Search(f, code, "");
+                Ui.Search(f, code, "");
                 alerts.AddRange(Ui.Shown);
             }
             Assert.Equal(new[] { "Alert: There is no search result found", "Alert: There is no search result found" }, alerts);

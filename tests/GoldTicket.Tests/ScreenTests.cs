@@ -34,15 +34,6 @@ namespace GoldTicket.Tests
         }
 
         /// <summary>
-        /// Runs a dialog step after the timer tick that found the dialog, so that the message
-        /// boxes it opens are answered in turn.
-        /// </summary>
-        private static Action<Form> Later(Action<Form> step)
-        {
-            return f => f.BeginInvoke((Action)(() => step(f)));
-        }
-
-        /// <summary>
         /// Reads the saved user settings back from disk; the run's server address and database,
         /// which are set only in memory, are kept.
         /// </summary>
@@ -124,7 +115,7 @@ namespace GoldTicket.Tests
             Assert.Equal(new[] { "Alert: There is no Feedback message to search" }, Ui.Shown);
 
             Rebuild(fb);
-            Ui.Run(() => Ui.Click(fb, "btnSearch"), Later(s =>
+            Ui.Run(() => Ui.Click(fb, "btnSearch"), Ui.Later(s =>
             {
                 Ui.Click(s, "btnSearch");
                 Ui.Get<TextBox>(s, "txtMemCode").Text = "AB'C";
@@ -134,7 +125,7 @@ namespace GoldTicket.Tests
             Assert.Equal(new[] { "Alert: Please fill Member Code or Date before searching", "Alert: No special characters is allowed in search" }, Ui.Shown);
 
             bool stayedOpen = false;
-            Ui.Run(() => Ui.Click(fb, "btnAdd"), Later(a =>
+            Ui.Run(() => Ui.Click(fb, "btnAdd"), Ui.Later(a =>
             {
                 Ui.Click(a, "btnSend");
                 Ui.Get<RichTextBox>(a, "txtFeedback").Text = "no recipient";
@@ -159,7 +150,7 @@ namespace GoldTicket.Tests
 
             string customer = "Walt Ruiz " + Guid.NewGuid().ToString("N").Substring(0, 8);
             bool stayedOpen = false;
-            Ui.Run(() => Ui.Click(nsf, "btnEdit"), Later(a =>
+            Ui.Run(() => Ui.Click(nsf, "btnEdit"), Ui.Later(a =>
             {
                 Ui.Get<TextBox>(a, "txtToCode").Text = customer;
                 Ui.Get<RichTextBox>(a, "txtNsf").Text = "cheque 1042 returned <unpaid>";
@@ -199,7 +190,7 @@ namespace GoldTicket.Tests
             string[] codes = null;
             string selected = null, feedback = null, offeredTo = null;
             Form shownFeedback = null;
-            Ui.Run(() => Utilities.createInstance().showMemberList("ABC"), Later(m =>
+            Ui.Run(() => Utilities.createInstance().showMemberList("ABC"), Ui.Later(m =>
             {
                 DataGridView grid = Ui.Get<DataGridView>(m, "dgMembers");
                 codes = Codes(grid, "colCode");
