@@ -245,7 +245,6 @@ namespace Gold_Ticket
 			string strSearch="";
 			int intIndex=0;
 			DataRow[] dr=new DataRow[dt.Rows.Count];
-			frmFeedBack objfrmFeedBack;
 			// Order matters because each later block overwrites strSearch. The first two blocks
 			// clear the boxes so that no later block can match after them.
 			if (!this.txtDate.Text.Trim().Equals("") && !this.txtMemCode.Text.Equals("") && !this.txtfrom.Text.Equals(""))
@@ -282,15 +281,24 @@ namespace Gold_Ticket
 			dr=this.dt.Select(strSearch);
 			if (dr.Length > 0)
 			{
-				// frmFeedBack gets the first match and its row position in dt.
+				// showMatch gets the first match and its row position in dt.
 				intIndex=this.dt.Rows.IndexOf(dr[0]);
 				if (intIndex >= 0)
 				{
-					objfrmFeedBack=frmFeedBack.createInstance();
-					objfrmFeedBack.setFeedback(dr[0], intIndex);
-					objfrmFeedBack.Refresh();
+					showMatch(dr[0], intIndex);
 				}
 			}
+		}
+
+		/// <summary>
+		/// frmFeedBack shows the match; frmSearchCustomer, which searches the NSF rows the same
+		/// way, hands it to frmNsfList instead.
+		/// </summary>
+		protected virtual void showMatch(DataRow row, int index)
+		{
+			frmFeedBack objfrmFeedBack=frmFeedBack.createInstance();
+			objfrmFeedBack.setFeedback(row, index);
+			objfrmFeedBack.Refresh();
 		}
 
 		private void btnSearch_Click(object sender, System.EventArgs e)

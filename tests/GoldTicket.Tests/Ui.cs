@@ -66,11 +66,15 @@ namespace GoldTicket.Tests
         }
 
         /// <summary>
-        /// A designer field of a form (its controls are private).
+        /// A designer field of a form or of the form it derives from (its controls are private).
         /// </summary>
         public static T Get<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+            Type type = form.GetType();
+            FieldInfo field;
+            while ((field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)) == null)
+                type = type.BaseType;
+            return (T)field.GetValue(form);
         }
 
         public static void Click(object form, string button)
