@@ -384,7 +384,7 @@ namespace Gold_Ticket.GoldTicketDataTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            global::Gold_Ticket.UtilCode.DAL.createInstance().fillSentMessages(dataTable);
+            global::Gold_Ticket.UtilCode.DAL.createInstance().fill(dataTable, "select * from msgdata where msgfrom=@p0 order by oid", global::Gold_Ticket.UtilCode.Utilities.createInstance().userCode);
             return dataTable.Rows.Count;
         }
     }

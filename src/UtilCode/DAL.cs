@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Mono.Data.Sqlite;
 using Gold_Ticket.GoldTicket_WS;
+using Gold_Ticket.GoldTicketDataTableAdapters;
 
 namespace Gold_Ticket.UtilCode
 {
@@ -15,6 +16,7 @@ namespace Gold_Ticket.UtilCode
         #region Private Variable Declaration
         private static DAL singleton = null;
         private int lastOid = -1;
+        private bool tablesCreated = false;
         private const string msgColumns = "id INTEGER PRIMARY KEY, msgfrom TEXT, msgto TEXT, msg TEXT, dt DATETIME, grp TEXT, oid INTEGER";
         #endregion
 
@@ -31,16 +33,20 @@ namespace Gold_Ticket.UtilCode
 
         #region Local database
         /// <summary>
-        /// Opens the local database, creating the tables that are missing.
+        /// Opens the local database; the first opening creates the tables that are missing.
         /// </summary>
         private SqliteConnection openConnection()
         {
             SqliteConnection conn = new SqliteConnection(Properties.Settings.Default.GoldTicketConnectionString);
             conn.Open();
-            execute(conn, "create table if not exists msgdata (" + msgColumns + ")");
-            execute(conn, "create table if not exists flaggedmsgs (" + msgColumns + ")");
-            execute(conn, "create table if not exists members (code TEXT PRIMARY KEY, name TEXT, address TEXT, city TEXT, state TEXT, zip TEXT, phone TEXT, email TEXT, webpage TEXT, owner TEXT)");
-            execute(conn, "create table if not exists fbacknsf (id INTEGER PRIMARY KEY, touser TEXT, msg TEXT, type TEXT, phone TEXT, dt DATETIME, fromuser TEXT)");
+            if (!tablesCreated)
+            {
+                execute(conn, "create table if not exists msgdata (" + msgColumns + ")");
+                execute(conn, "create table if not exists flaggedmsgs (" + msgColumns + ")");
+                execute(conn, "create table if not exists members (code TEXT PRIMARY KEY, name TEXT, address TEXT, city TEXT, state TEXT, zip TEXT, phone TEXT, email TEXT, webpage TEXT, owner TEXT)");
+                execute(conn, "create table if not exists fbacknsf (id INTEGER PRIMARY KEY, touser TEXT, msg TEXT, type TEXT, phone TEXT, dt DATETIME, fromuser TEXT)");
+                tablesCreated = true;
+            }
             return conn;
         }
 
@@ -75,11 +81,6 @@ namespace Gold_Ticket.UtilCode
                 adapter.Fill(table);
         }
 
-        public void fillSentMessages(GoldTicketData.msgdataDataTable table)
-        {
-            fill(table, "select * from msgdata where msgfrom=@p0 order by oid", Utilities.createInstance().userCode);
-        }
-
         private soapserver server()
         {
             return new soapserver();
@@ -102,6 +103,8 @@ namespace Gold_Ticket.UtilCode
             fill(dt, "select * from msgdata where ',' || replace(msgto, ' ', '') || ',' like '%,' || @p0 || ',%' and oid > @p1 order by oid",
                 Utilities.createInstance().userCode, msgoid);
             List<string> filtered = new List<string>(Properties.Settings.Default.TypeCode.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+            if (filtered.Count == 0)
+                return dt;
             foreach (DataRow dr in dt.Select())
             {
                 GoldTicketData.membersRow member = getMemberDetail(dr[1].ToString());
@@ -126,7 +129,7 @@ namespace Gold_Ticket.UtilCode
         public GoldTicketData.msgdataDataTable getSentMessages()
         {
             GoldTicketData.msgdataDataTable dt = new GoldTicketData.msgdataDataTable();
-            fillSentMessages(dt);
+            new sentmsgdataTableAdapter().Fill(dt);
             return dt;
         }
 
@@ -188,7 +191,7 @@ namespace Gold_Ticket.UtilCode
         public GoldTicketData.flaggedmsgsDataTable getFlaggedMsg()
         {
             GoldTicketData.flaggedmsgsDataTable dt = new GoldTicketData.flaggedmsgsDataTable();
-            fill(dt, "select * from flaggedmsgs order by oid");
+            new flaggedmsgsTableAdapter().Fill(dt);
             return dt;
         }
 
@@ -222,7 +225,7 @@ namespace Gold_Ticket.UtilCode
         public GoldTicketData.membersDataTable getMembers()
         {
             GoldTicketData.membersDataTable dt = new GoldTicketData.membersDataTable();
-            fill(dt, "select * from members order by code");
+            new membersTableAdapter().Fill(dt);
             return dt;
         }
 
