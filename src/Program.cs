@@ -25,9 +25,10 @@ namespace Gold_Ticket
         /// </summary>
         public static Form startForm(string userCode)
         {
-            Utilities.createInstance().userCode = userCode.Trim();
+            userCode = userCode.Trim();
+            Utilities.createInstance().userCode = userCode;
             new SetFontColor();
-            StatusData status = DAL.createInstance().getUserStatus(userCode.Trim());
+            StatusData status = DAL.createInstance().getUserStatus(userCode);
             if (status == null || status.status != "active")
                 return new Deactive(status == null ? "|" : status.detail);
             return frmMainMdi.createInstance();

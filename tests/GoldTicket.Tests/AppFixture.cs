@@ -21,6 +21,8 @@ namespace GoldTicket.Tests
     public class AppFixture : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "goldticket-" + Guid.NewGuid().ToString("N"));
+        /// <summary>The server replacement's folder, with the seed files it reads.</summary>
+        public readonly string ServerDir;
         private readonly Process server;
         private readonly string serverUrl;
         private int dbCount;
@@ -37,7 +39,8 @@ namespace GoldTicket.Tests
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
-            string exe = Path.Combine(root, "stubs", "GoldTicketServer", "bin", "Debug", "net48", "GoldTicketServer.exe");
+            ServerDir = Path.Combine(root, "stubs", "GoldTicketServer");
+            string exe = Path.Combine(ServerDir, "bin", "Debug", "net48", "GoldTicketServer.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port)
             {
                 UseShellExecute = false,
@@ -65,6 +68,18 @@ namespace GoldTicket.Tests
             Utilities.msgDT.Clear();
             Utilities.createInstance().userCode = userCode;
             new SetFontColor();
+        }
+
+        /// <summary>
+        /// Reads the saved user settings back from disk; the run's server address and database,
+        /// which are set only in memory, are kept.
+        /// </summary>
+        public void Reload()
+        {
+            object db = Settings.Default["GoldTicketConnectionString"];
+            Settings.Default.Reload();
+            Settings.Default["Gold_Ticket_GoldTicket_WS_soapserver"] = serverUrl;
+            Settings.Default["GoldTicketConnectionString"] = db;
         }
 
         public void Dispose()

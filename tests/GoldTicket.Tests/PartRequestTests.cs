@@ -159,7 +159,7 @@ namespace GoldTicket.Tests
             Assert.Equal("ABC,DEF,", listShown);
             Assert.Equal("Al's Yard\r\n617-555-0199", signatureShown);
 
-            Settings.Default.Reload();
+            app.Reload();
             Assert.Equal(new[] { "NET01,", "GHI,", "XYZ" }, new[] { Settings.Default.List1, Settings.Default.List2, Settings.Default.List3 });
             Assert.Equal("Al's Yard\r\n617-555-0199", Settings.Default.objSignature);
             frmPartRequest again = Fresh();

@@ -33,19 +33,6 @@ namespace GoldTicket.Tests
             Assert.Empty(Ui.Shown);
         }
 
-        /// <summary>
-        /// Reads the saved user settings back from disk; the run's server address and database,
-        /// which are set only in memory, are kept.
-        /// </summary>
-        private static void Reload()
-        {
-            object url = Settings.Default["Gold_Ticket_GoldTicket_WS_soapserver"];
-            object db = Settings.Default["GoldTicketConnectionString"];
-            Settings.Default.Reload();
-            Settings.Default["Gold_Ticket_GoldTicket_WS_soapserver"] = url;
-            Settings.Default["GoldTicketConnectionString"] = db;
-        }
-
         private static string[] Items(Form form, string list)
         {
             return Ui.Get<ListBox>(form, list).Items.Cast<object>().Select(i => i.ToString()).ToArray();
@@ -54,14 +41,6 @@ namespace GoldTicket.Tests
         private static string[] Codes(DataGridView grid, string column)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
-        }
-
-        private static string Root(string file)
-        {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "stubs")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            return Path.Combine(root, "stubs", "GoldTicketServer", file);
         }
 
         [Fact]
@@ -273,7 +252,7 @@ namespace GoldTicket.Tests
 
             Ui.Click(f, "btnSave");
             Assert.True(f.IsDisposed || !f.Visible);
-            Reload();
+            app.Reload();
             Assert.Equal("305,617", Settings.Default.TypeCode);
 
             frmAreaCodeFilter again = new frmAreaCodeFilter();
@@ -330,7 +309,7 @@ namespace GoldTicket.Tests
             Ui.Click(setup, "btnSave");
 
             // A later start reads the saved choices back; the screens then show them.
-            Reload();
+            app.Reload();
             new SetFontColor();
             Assert.Equal("DejaVu Serif", SetFontColor.objFont.Name);
             Assert.Equal(12f, SetFontColor.objFont.Size);
@@ -347,7 +326,7 @@ namespace GoldTicket.Tests
             frmSetUp again = new frmSetUp();
             again.Show();
             Ui.Click(again, "btnSetDefault");
-            Reload();
+            app.Reload();
             Assert.Equal(Settings.Default.objDefalutFont, Settings.Default.objFont);
             Assert.Equal(Color.Black.ToArgb(), Settings.Default.objFontColor.ToArgb());
             Assert.Equal(Color.White.ToArgb(), Settings.Default.objColor.ToArgb());
@@ -403,7 +382,7 @@ namespace GoldTicket.Tests
             f.Show();
             Assert.True(f.Visible);
             f.Close();
-            Assert.Equal(File.ReadAllText(Root("rules.txt")).Trim(),
+            Assert.Equal(File.ReadAllText(Path.Combine(app.ServerDir, "rules.txt")).Trim(),
                 Utilities.createInstance().incomingMsgCharcter(DAL.createInstance().getRules()).Trim());
         }
     }
