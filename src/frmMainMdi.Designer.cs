@@ -235,7 +235,7 @@ namespace Gold_Ticket
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 680);
+            this.ClientSize = new System.Drawing.Size(1000, 860);
             this.Controls.Add(this.splitterFeed);
             this.Controls.Add(this.richTextBox);
             this.Controls.Add(this.toolStripMain);

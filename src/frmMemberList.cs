@@ -63,6 +63,8 @@ namespace Gold_Ticket
         private void fillData()
         {
             dgMembers.DataSource = objDAL.getMembers();
+            // Mono sizes AllCells columns only as they are added, before any row is bound.
+            dgMembers.AutoResizeColumns();
 
             string code = userCode == null ? string.Empty : userCode.Trim();
             foreach (DataGridViewRow row in dgMembers.Rows)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
@@ -83,6 +84,12 @@ namespace GoldTicket.Tests
             Assert.True(inbox.Visible);
             Assert.Equal(1, inbox.inbox);
             Assert.Contains("two <rims> @ $40 " + tag, shown.Text);
+            // At its default place and size the window's buttons show without scrolling, and the
+            // main window fits the screen.
+            MdiClient work = main.Controls.OfType<MdiClient>().Single();
+            Panel buttons = Ui.Get<Panel>(inbox, "btnPanel");
+            Assert.True(work.RectangleToScreen(work.ClientRectangle).Contains(buttons.RectangleToScreen(buttons.ClientRectangle)));
+            Assert.True(Screen.PrimaryScreen.Bounds.Contains(main.Bounds));
             Assert.Same(Resources.inboxFull, main.toolStripInbox.Image);
 
             Ui.Click(inbox, "btnLeftArrow");

@@ -168,11 +168,13 @@ namespace GoldTicket.Tests
             DAL.createInstance().rebuildFeedBackNSF();
             string[] codes = null;
             string selected = null, feedback = null, offeredTo = null;
+            int narrowest = 0;
             Form shownFeedback = null;
             Ui.Run(() => Utilities.createInstance().showMemberList("ABC"), Ui.Later(m =>
             {
                 DataGridView grid = Ui.Get<DataGridView>(m, "dgMembers");
                 codes = Codes(grid, "colCode");
+                narrowest = grid.Columns.Cast<DataGridViewColumn>().Min(c => c.Width);
                 selected = grid.CurrentRow.Cells["colCode"].Value.ToString();
                 Ui.Click(m, "btnFeedback");
                 grid.CurrentCell = grid.Rows[Array.IndexOf(codes, "NET01")].Cells[0];
@@ -191,6 +193,7 @@ namespace GoldTicket.Tests
             shownFeedback.Dispose();
 
             Assert.Equal(new[] { "ABC", "DEF", "GHI", "NET01", "OLD", "XYZ" }, codes);
+            Assert.True(narrowest > 20, "a column of the member list is " + narrowest + " px wide");
             Assert.Equal("ABC", selected);
             Assert.Contains("From : GHI", feedback);
             Assert.Contains("To   : ABC", feedback);
