@@ -119,8 +119,10 @@ namespace Gold_Ticket
 
             if (fbackDT.Rows.Count > 0)
             {
-                // Shows the row at the current index, which fillData never resets; after a rebuild
-                // that shrinks the table, an index past the last row makes Rows[index] throw.
+                // Shows the row at the current index; after a rebuild that shrinks the table, an
+                // index past the last row starts again at the first row.
+                if (index >= fbackDT.Rows.Count)
+                    index = 0;
                 this.txtFeedback.Text = objUtilities.displayFeedBackNSF(fbackDT.Rows[index]);
             }
         }
@@ -137,8 +139,9 @@ namespace Gold_Ticket
         protected override bool ProcessKeyPreview(ref Message m)
         {
             // Up and Down page through feedback only while the text box lacks focus, so inside the
-            // text they still move the caret.
-            if (!this.txtFeedback.Focused)
+            // text they still move the caret. Only the key-down message (WM_KEYDOWN) moves a row;
+            // the key-up of the same press also passes here.
+            if (!this.txtFeedback.Focused && m.Msg == 0x100)
             {
                 IntPtr keyCode = m.WParam;
 

@@ -122,27 +122,26 @@ namespace Gold_Ticket
         }
 
         /// <summary>
-        /// The menu is shared by both boxes, but every item acts on txtFeedback whichever box
-        /// opened it.
+        /// The menu is shared by both boxes; every item acts on the box that opened it.
         /// </summary>
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            txtFeedback.Cut();
+            ((TextBoxBase)contextMenu.SourceControl).Cut();
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            txtFeedback.Copy();
+            ((TextBoxBase)contextMenu.SourceControl).Copy();
         }
 
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            txtFeedback.Paste();
+            ((TextBoxBase)contextMenu.SourceControl).Paste();
         }
 
         private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            txtFeedback.SelectAll();
+            ((TextBoxBase)contextMenu.SourceControl).SelectAll();
         }
 
         private void frmFeedBackFor_FormClosing(object sender, FormClosingEventArgs e)

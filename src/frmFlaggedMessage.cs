@@ -301,6 +301,7 @@ namespace Gold_Ticket
                 objfrmPrintShow.Text = "Print Messages";
                 objfrmPrintShow.setFlaggedMessageTable(factoryLogsDT);
                 objfrmPrintShow.ShowDialog();
+                objfrmPrintShow.Dispose();
             }
             else
             {
@@ -403,10 +404,10 @@ namespace Gold_Ticket
                 if (objSearchMsg == null || objSearchMsg.IsDisposed)
                     objSearchMsg = new frmSearchMsg();
 
-                // Reloaded before searching, so the search covers every flagged message even while
-                // a filter or earlier search result is shown.
-                this.msgDT = objDAL.getFlaggedMsg();
-                this.objSearchMsg.setDataTable(msgDT, 3);
+                // A fresh load is searched, so the search covers every flagged message even while
+                // a filter or earlier search result is shown; msgDT keeps what is shown until a
+                // result comes back.
+                this.objSearchMsg.setDataTable(objDAL.getFlaggedMsg(), 3);
                 this.objSearchMsg.ShowDialog();
 
             }
@@ -604,7 +605,6 @@ namespace Gold_Ticket
             // Default color, kept when the current user appears in column 1 and column 6 is "0".
             txtReviewMessage.ForeColor = SetFontColor.objFontColor; 
 
-            // Column 1 must hold at least 3 characters on this path, or Substring throws.
             if (dr[1].ToString().Contains(objUtilities.userCode) && dr[6].ToString().Equals("0"))
                 txtReviewMessage.ForeColor = SetFontColor.objFontColor;
             else
@@ -613,7 +613,7 @@ namespace Gold_Ticket
                     txtReviewMessage.ForeColor = Color.Green;
 
                 // Checked after the green rule, so a row that meets both shows in red.
-                if (dr[1].ToString().ToUpper().Substring(0, 3).Equals("NET"))
+                if (dr[1].ToString().ToUpper().StartsWith("NET"))
                     txtReviewMessage.ForeColor = Color.Red;
             }
 

@@ -809,6 +809,7 @@ namespace Gold_Ticket
                 objFrmPrintShow.Text = "Print Messages";
                 objFrmPrintShow.setSentMessageTable(tmpDataTable);
                 objFrmPrintShow.ShowDialog();
+                objFrmPrintShow.Dispose();
             }
             else
             {
@@ -863,10 +864,10 @@ namespace Gold_Ticket
             if (objSearchMsg == null || objSearchMsg.IsDisposed)
                 objSearchMsg = new frmSearchMsg();
 
-            // The search always runs over a fresh load of the sent messages, which replaces any
-            // filtered table in inbox mode too. Results come back through displaySerach.
-            msgSentDT = objDAL.getSentMessages();
-            objSearchMsg.setDataTable(msgSentDT, 2);
+            // The search runs over a fresh load of the sent messages, or over the whole inbox in
+            // inbox mode; msgSentDT keeps what is shown until results come back through
+            // displaySerach.
+            objSearchMsg.setDataTable(inbox == 0 ? objDAL.getSentMessages() : Utilities.msgDT, 2);
             objSearchMsg.ShowDialog();
 
         }
@@ -1251,9 +1252,10 @@ namespace Gold_Ticket
                 lblFilterMessage.Text = "Search Result: " + mdr.Length.ToString() + " messages found";
                 lblFilterMessage.Visible = true;
 
-                // Rows.Clear runs on the old table before it is replaced. In inbox mode that old
-                // table can be the shared Utilities.msgDT, which then loses its rows.
-                msgSentDT.Rows.Clear();
+                // The old table is cleared before it is replaced, unless it is the shared inbox
+                // table Utilities.msgDT, whose unread rows must stay.
+                if (msgSentDT != Utilities.msgDT)
+                    msgSentDT.Rows.Clear();
                 msgSentDT = (msgdataDataTable)tmpRevMessageDT.Copy();
                 displayMessage(objUtilities.displayMessage(msgSentDT.Rows[index]), msgSentDT.Rows[index]);
             }
@@ -1277,13 +1279,14 @@ namespace Gold_Ticket
             int i = 0;
             DataTable tmpRevMessageDT = new msgdataDataTable();
 
-            // An empty filter or "None", in any case, clears the filter and reloads the sent view.
-            // Matching is a case-insensitive substring test on column 3.
+            // An empty filter or "None", in any case, clears the filter and reloads the sent view
+            // or the inbox. Matching is a case-insensitive substring test on column 3.
             if (strFilter.Equals("") || strFilter.ToUpper().Equals("NONE"))
             {
                 lblFilterMessage.Visible = false;
                 index = 0;
-                fillData();
+                if (inbox == 0) fillData();
+                else fillInboxData();
             }
             else
             {
@@ -1301,7 +1304,8 @@ namespace Gold_Ticket
                     // The visible link marks the table as filtered, so navigation will not reload
                     // it until the filter is reset.
                     lnkLable.Visible = true;
-                    msgSentDT.Rows.Clear();
+                    if (msgSentDT != Utilities.msgDT)
+                        msgSentDT.Rows.Clear();
                     msgSentDT = (msgdataDataTable)tmpRevMessageDT.Copy();
                     lblFilterMessage.Text = "Keyword Filter set to [ " + strFilter + " ] and " + i.ToString() + " message found";
                     lblFilterMessage.Visible = true;
@@ -1314,7 +1318,8 @@ namespace Gold_Ticket
                 {
                     lnkLable.Visible = false;
                     index = 0;
-                    fillData();
+                    if (inbox == 0) fillData();
+                    else fillInboxData();
                 }
             }
         }
@@ -1469,8 +1474,7 @@ namespace Gold_Ticket
                 if (dr[2].ToString().Contains(objUtilities.userCode)) // Messages sent by the current user are shown in green.
                     txtReviewMessage.ForeColor = Color.Green;
 
-                // Substring(0, 3) throws when column 1 holds fewer than three characters.
-                if (dr[1].ToString().ToUpper().Substring(0, 3).Equals("NET")) //set red color to the NET message
+                if (dr[1].ToString().ToUpper().StartsWith("NET")) //set red color to the NET message
                     txtReviewMessage.ForeColor = Color.Red;
 
             }
@@ -1505,10 +1509,9 @@ namespace Gold_Ticket
             {
                 for (int i = 0; i < tmpMsg.Rows.Count; i++)
                 {
-                    // Select returns an empty array rather than null when nothing matches, so this
-                    // null test never succeeds.
+                    // Select returns an empty array when the shown table lacks the inbox row.
                     drs = msgSentDT.Select("oid=" + tmpMsg[i].oid);
-                    if (drs == null)
+                    if (drs.Length == 0)
                     {
                         msgSentDT.Rows.Add(tmpMsg.Rows[i].ItemArray);
                     }
@@ -1554,7 +1557,8 @@ namespace Gold_Ticket
         #region Reset Search
         public void resetSearch()
         {
-            msgSentDT.Rows.Clear();
+            if (msgSentDT != Utilities.msgDT)
+                msgSentDT.Rows.Clear();
             lnkLable.Visible = false;
             lblFilterMessage.Visible = false;
             // Resetting stores 0, which fillData reads as "show the newest message".

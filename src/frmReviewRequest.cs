@@ -140,6 +140,7 @@ namespace Gold_Ticket
                 objfrmPrintShow.Text = "Print Messages";
                 objfrmPrintShow.setRequestMessageTable(msg);
                 objfrmPrintShow.ShowDialog();
+                objfrmPrintShow.Dispose();
             }
             else
             {
@@ -189,9 +190,8 @@ namespace Gold_Ticket
             if (objSearchMsg == null || objSearchMsg.IsDisposed)
                 objSearchMsg = new frmSearchMsg();
             // The search always gets a freshly loaded full table, not the current search or filter
-            // result.
-            msgDT = objDAL.getReviewRequest();
-            objSearchMsg.setDataTable(msgDT, 1);
+            // result; msgDT keeps what is shown until a result comes back.
+            objSearchMsg.setDataTable(objDAL.getReviewRequest(), 1);
             objSearchMsg.ShowDialog();
         }
 
@@ -542,9 +542,8 @@ namespace Gold_Ticket
         {
             txtReviewRequest.Text = "";
             txtReviewRequest.ForeColor = SetFontColor.objFontColor;
-            // Column 1 must hold at least three characters or Substring throws. Rows whose column
-            // 1 starts with "NET", in any case, are shown in red.
-            if (dr[1].ToString().ToUpper().Substring(0, 3).Equals("NET"))
+            // Rows whose column 1 starts with "NET", in any case, are shown in red.
+            if (dr[1].ToString().ToUpper().StartsWith("NET"))
                 txtReviewRequest.ForeColor = Color.Red;
             txtReviewRequest.SelectionBackColor = Gold_Ticket.Properties.Settings.Default.hiliteColor;
             txtReviewRequest.SelectedText = objUtilities.displayHeader(dr);

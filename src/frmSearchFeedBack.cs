@@ -249,9 +249,8 @@ namespace Gold_Ticket
 			// clear the boxes so that no later block can match after them.
 			if (!this.txtDate.Text.Trim().Equals("") && !this.txtMemCode.Text.Equals("") && !this.txtfrom.Text.Equals(""))
 			{
-				// Parse gives midnight of the date, so the strict greater-than matches anything
-				// after that midnight, including later days.
-				strSearch = "dt>'" + System.DateTime.Parse(this.txtDate.Text.Trim()) + "' and touser Like '" + this.txtMemCode.Text.Trim() + "' and fromuser Like '" + this.txtfrom.Text.Trim() + "'";
+				// A date gives rows from 00:00:00 to 23:59:59 of that day.
+				strSearch = "dt>='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 23:59:59") + "' and touser Like '" + this.txtMemCode.Text.Trim() + "' and fromuser Like '" + this.txtfrom.Text.Trim() + "'";
                 this.txtDate.Text = "";
                 this.txtfrom.Text = "";
                 this.txtMemCode.Text = "";
@@ -265,14 +264,14 @@ namespace Gold_Ticket
 			}
 			if (!this.txtDate.Text.Trim().Equals("") && !this.txtMemCode.Text.Equals(""))
 			{
-				// A date gives rows from 00:00:00 to 23:59:00 of that day. From is only ORed with
+				// A date gives rows from 00:00:00 to 23:59:59 of that day. From is only ORed with
 				// To here.
-				strSearch = "dt>='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 23:59:00") + "' and (touser Like '" + this.txtMemCode.Text.Trim() + "' or fromuser Like '" + this.txtfrom.Text.Trim() + "')";
+				strSearch = "dt>='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 23:59:59") + "' and (touser Like '" + this.txtMemCode.Text.Trim() + "' or fromuser Like '" + this.txtfrom.Text.Trim() + "')";
 			}
 			// When a date is set and To is empty, From is ignored.
 			if (!this.txtDate.Text.Trim().Equals("") && this.txtMemCode.Text.Equals(""))
 			{
-				strSearch = "dt>='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 23:59:00") + "'";
+				strSearch = "dt>='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + System.DateTime.Parse(this.txtDate.Text.Trim() + " 23:59:59") + "'";
 			}
 			if (this.txtDate.Text.Trim().Equals("") && (!this.txtMemCode.Text.Equals("") || !txtfrom.Text.Equals("")) )
 			{

@@ -117,12 +117,12 @@ namespace Gold_Ticket
             if (chkboxTime.Checked && (!txtDate.Text.Equals("")) && (!txtYard.Text.Equals("")))
             {
                 /// search between time and time with date and yard
-                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " " + time) + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:00") + "' and msgfrom Like '" + yard + "'";
+                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " " + time) + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:59") + "' and msgfrom Like '" + yard + "'";
             }
             if (chkboxTime.Checked && (!txtDate.Text.Equals("")) && (txtYard.Text.Equals("")))
             {
                 /// Search between time and time with date
-                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " " + time) + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:00") + "'";
+                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " " + time) + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:59") + "'";
             }
             // With no date, the chosen time is applied to today and there is no upper bound.
             if (chkboxTime.Checked && (txtDate.Text.Equals("")) && (!txtYard.Text.Equals("")))
@@ -132,13 +132,13 @@ namespace Gold_Ticket
             }
             if ((!chkboxTime.Checked) && (!txtDate.Text.Equals("")) && (!txtYard.Text.Equals("")))
             {
-                /// search from 00:00:00 to 23 59:00 with date and yard
-                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:00") + "' and msgfrom Like '" + yard + "'";
+                /// search from 00:00:00 to 23:59:59 with date and yard
+                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:59") + "' and msgfrom Like '" + yard + "'";
             }
             if ((!chkboxTime.Checked) && (!txtDate.Text.Equals("")) && (txtYard.Text.Equals("")))
             {
                 /// Search between date
-                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:00") + "'";
+                searchCondition = "dt>='" + DateTime.Parse(txtDate.Text.Trim() + " 00:00:00") + "' and dt<='" + DateTime.Parse(txtDate.Text.Trim() + " 23:59:59") + "'";
             }
             if ((chkboxTime.Checked) && (txtDate.Text.Equals("")) && (txtYard.Text.Equals("")))
             {

@@ -316,8 +316,7 @@ namespace Gold_Ticket.UtilCode
 			builder.AppendLine("   DATE: "+ dt.ToString("MMM-dd-yyyy hh:mm:ss tt"));
 
 			builder.AppendLine();
-			// The raw msg is appended here, and the decoded copy in message is not.
-			builder.AppendLine(msg);
+			builder.AppendLine(message);
 			builder.AppendLine();
 	
 			return builder.ToString() ;

@@ -23,8 +23,9 @@ namespace GoldTicket.Tests
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "goldticket-" + Guid.NewGuid().ToString("N"));
         /// <summary>The server replacement's folder, with the seed files it reads.</summary>
         public readonly string ServerDir;
-        private readonly Process server;
+        private readonly int port;
         private readonly string serverUrl;
+        private Process server;
         private int dbCount;
 
         public AppFixture()
@@ -33,13 +34,30 @@ namespace GoldTicket.Tests
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Dir, "data"));
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             ServerDir = Path.Combine(root, "stubs", "GoldTicketServer");
+            StartServer();
+            serverUrl = "http://127.0.0.1:" + port + "/soapserver";
+        }
+
+        /// <summary>
+        /// Stops the server and starts it again on the same port, back at its seed data: what was
+        /// sent since is lost, as when the network's server restarts.
+        /// </summary>
+        public void RestartServer()
+        {
+            server.Kill();
+            server.WaitForExit();
+            StartServer();
+        }
+
+        private void StartServer()
+        {
             string exe = Path.Combine(ServerDir, "bin", "Debug", "net48", "GoldTicketServer.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port)
             {
@@ -48,8 +66,6 @@ namespace GoldTicket.Tests
             });
             string line = server.StandardOutput.ReadLine();
             Assert.Contains("listening", line);
-
-            serverUrl = "http://127.0.0.1:" + port + "/soapserver";
         }
 
         /// <summary>

@@ -92,6 +92,19 @@ namespace GoldTicket.Tests
             Assert.True(Screen.PrimaryScreen.Bounds.Contains(main.Bounds));
             Assert.Same(Resources.inboxFull, main.toolStripInbox.Image);
 
+            // Filter and search cover the inbox and leave its messages in place.
+            Label label = Ui.Get<Label>(inbox, "lblFilterMessage");
+            Ui.Dialog(inbox, "btnFilter", "btnOK", "txtKeyword", "wagon");
+            Assert.Equal("Keyword Filter set to [ wagon ] and 1 message found", label.Text);
+            Assert.Contains("hood for a 2006 wagon #" + tag, shown.Text);
+            Assert.Equal(2, Utilities.msgDT.Rows.Count);
+            Ui.Dialog(inbox, "btnFilter", "btnOK", "txtKeyword", "None");
+            Assert.Contains("two <rims> @ $40 " + tag, shown.Text);
+            Ui.Search(inbox, "DEF", "");
+            Assert.Equal("Search Result: 1 messages found", label.Text);
+            Assert.Contains("hood for a 2006 wagon #" + tag, shown.Text);
+            Ui.Dialog(inbox, "btnFilter", "btnOK", "txtKeyword", "None");
+
             Ui.Click(inbox, "btnLeftArrow");
             Assert.Contains("hood for a 2006 wagon #" + tag, shown.Text);
             Assert.Same(Resources.inboxEmpty, main.toolStripInbox.Image);

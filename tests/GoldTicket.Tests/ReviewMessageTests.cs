@@ -151,6 +151,19 @@ namespace GoldTicket.Tests
             Assert.Equal(new List<string> { "2" }, Ui.Oids(dal.getFlaggedMsg()));
             AssertShows(f, 2);
             Assert.Contains("5", Ui.Oids(dal.getReviewRequest()));
+
+            f.Close();
+
+            // A flagged message from a two-letter code is shown too.
+            Assert.True(dal.sendMessage("QZ", "ABC", "short code"));
+            dal.fetchNewMessages();
+            DataTable requests = dal.getReviewRequest();
+            DataRow shortCode = requests.Rows[requests.Rows.Count - 1];
+            dal.setFlaggedMsg(shortCode);
+            f = frmFlaggedMessage.createInstance();
+            f.Show();
+            Ui.Click(f, "btnEndArrow");
+            AssertShows(f, shortCode["oid"]);
             f.Close();
         }
 
@@ -173,6 +186,9 @@ namespace GoldTicket.Tests
             Ui.Dialog(f, "btnFilter", "btnOK", "txtKeyword", "fender");
             Assert.Equal("Keyword Filter set to [ fender ] and 1 message found", Label(f));
             AssertShows(f, 3);
+            // A search opened and cancelled leaves the actions on the filtered message.
+            Ui.Run(() => Ui.Click(f, "btnSearch"));
+            Assert.Equal(new List<string> { "3" }, Ui.Print(f));
             f.Close();
         }
 

@@ -47,6 +47,8 @@ namespace GoldTicket.Tests
         [Fact]
         public void RequestsNavigateReplyEditFlagDeleteAndSearch()
         {
+            // The request before the newest comes from a two-letter code.
+            Assert.True(dal.sendMessage("QZ", "ABC", "short code " + tag));
             Assert.True(dal.sendMessage(yard, "ABC,GHI", "hood for a " + tag));
             dal.fetchNewMessages();
             DataTable requests = dal.getReviewRequest();
@@ -126,6 +128,9 @@ namespace GoldTicket.Tests
             AssertShows(f, match);
             Ui.Click(f, "btnEndArrow");
             AssertShows(f, match);
+            // A search opened and cancelled leaves the actions on the filtered message.
+            Ui.Run(() => Ui.Click(f, "btnSearch"));
+            Assert.Equal(new List<string> { match.ToString() }, Ui.Print(f));
 
             Ui.Dialog(f, "btnFilter", "btnOK", "txtKeyword", "None");
             Assert.False(label.Visible);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -61,6 +62,16 @@ namespace GoldTicket.Tests
             Ui.Click(fb, "btnLeftArrow");
             Assert.Contains("good part, fast shipping", txt.Text);
 
+            // GHI's feedback to ABC is from 12 Feb, so a search for 10 Feb finds nothing.
+            Ui.Run(() => Ui.Click(fb, "btnSearch"), s =>
+            {
+                Ui.Get<TextBox>(s, "txtDate").Text = new DateTime(2024, 2, 10).ToShortDateString();
+                Ui.Get<TextBox>(s, "txtMemCode").Text = "ABC";
+                Ui.Get<TextBox>(s, "txtfrom").Text = "GHI";
+                Ui.Click(s, "btnSearch");
+            });
+            Assert.Contains("good part, fast shipping", txt.Text);
+
             Ui.Run(() => Ui.Click(fb, "btnSearch"), s =>
             {
                 Ui.Get<TextBox>(s, "txtMemCode").Text = "ABC";
@@ -82,6 +93,20 @@ namespace GoldTicket.Tests
             Assert.Contains("From : ABC", txt.Text);
             Assert.Contains("To   : XYZ", txt.Text);
             Assert.Contains("paid <on time> @ Al's yard #" + tag, txt.Text);
+
+            // One press of Up, its key-down and key-up, moves one row.
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            Button end = Ui.Get<Button>(fb, "btnEndArrow");
+            foreach (int msg in new[] { 0x100, 0x101 })
+                wndProc.Invoke(end, new object[] { Message.Create(end.Handle, msg, (IntPtr)Keys.Up, IntPtr.Zero) });
+            DataTable rows = DAL.createInstance().getFeedBackNSF("F");
+            Assert.Equal(Utilities.createInstance().displayFeedBackNSF(rows.Rows[rows.Rows.Count - 2]), txt.Text);
+
+            // A restarted server has lost the added feedback; the refresh shows the first row.
+            Ui.Click(fb, "btnEndArrow");
+            app.RestartServer();
+            Rebuild(fb);
+            Assert.Contains("good part, fast shipping", txt.Text);
             fb.Close();
         }
 
