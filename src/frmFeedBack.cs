@@ -303,22 +303,22 @@ namespace Gold_Ticket
 
         #region Context menu event methods
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.txtFeedback.Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.txtFeedback.Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.txtFeedback.Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.txtFeedback.SelectAll();
         }

@@ -124,22 +124,22 @@ namespace Gold_Ticket
         /// <summary>
         /// The menu is shared by both boxes; every item acts on the box that opened it.
         /// </summary>
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ((TextBoxBase)contextMenu.SourceControl).Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ((TextBoxBase)contextMenu.SourceControl).Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ((TextBoxBase)contextMenu.SourceControl).Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ((TextBoxBase)contextMenu.SourceControl).SelectAll();
         }

@@ -505,22 +505,22 @@ namespace Gold_Ticket
             printMessage();
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.SelectAll();
         }

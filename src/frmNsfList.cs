@@ -202,22 +202,22 @@ namespace Gold_Ticket
             fillData();
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtNsfList.Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtNsfList.Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtNsfList.Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtNsfList.SelectAll();
         }

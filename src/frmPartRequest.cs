@@ -204,22 +204,22 @@ namespace Gold_Ticket
             txtToCode.BackColor = SetFontColor.objColor;
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtPartRequest.Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtPartRequest.Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtPartRequest.Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtPartRequest.SelectAll();
         }

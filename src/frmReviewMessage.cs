@@ -197,25 +197,25 @@ using Gold_Ticket.UtilCode;
 /// Parameter           : sender, e
 /// Return              : Void
 ///##########################################################################
-/// Function            : exitToolStripMenuItem_Click(object sender, EventArgs e)
+/// Function            : cutToolStripMenuItem_Click(object sender, EventArgs e)
 /// Description         : It is used to cut message
 /// Global Variable     : N/A
 /// Parameter           : sender,e
 /// Return              : Void
 ///##########################################################################
-/// Function            : openToolStripMenuItem_Click(object sender, EventArgs e)
+/// Function            : copyToolStripMenuItem_Click(object sender, EventArgs e)
 /// Description         : It is used to copy text
 /// Global Variable     : N/A
 /// Parameter           : sender,e
 /// Return              : Void
 ///##########################################################################
-/// Function            : deleteToolStripMenuItem_Click(object sender, EventArgs e)
+/// Function            : pasteToolStripMenuItem_Click(object sender, EventArgs e)
 /// Description         : It is used to paste text
 /// Global Variable     : N/A
 /// Parameter           : sender,e
 /// Return              : Void
 ///##########################################################################
-/// Function            : deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+/// Function            : selectAllToolStripMenuItem_Click(object sender, EventArgs e)
 /// Description         : It is used to Select text
 /// Global Variable     : N/A
 /// Parameter           : sender, e
@@ -301,10 +301,10 @@ namespace Gold_Ticket
         private System.Windows.Forms.Button btnReply;
         private System.Windows.Forms.Label lblFilterMessage;
         private System.Windows.Forms.ContextMenuStrip contextMenu;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem cutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem copyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pasteToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectAllToolStripMenuItem;
         private System.Windows.Forms.LinkLabel lnkLable;
 
         #endregion
@@ -372,10 +372,10 @@ namespace Gold_Ticket
             this.txtReviewMessage = new System.Windows.Forms.RichTextBox();
             this.lblFilterMessage = new System.Windows.Forms.Label();
             this.contextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deleteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deleteToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.cutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lnkLable = new System.Windows.Forms.LinkLabel();
             this.grpMessages.SuspendLayout();
             this.btnPanel.SuspendLayout();
@@ -610,43 +610,43 @@ namespace Gold_Ticket
             // contextMenu
             // 
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.exitToolStripMenuItem,
-            this.openToolStripMenuItem,
-            this.deleteToolStripMenuItem,
-            this.deleteToolStripMenuItem1});
+            this.cutToolStripMenuItem,
+            this.copyToolStripMenuItem,
+            this.pasteToolStripMenuItem,
+            this.selectAllToolStripMenuItem});
             this.contextMenu.Name = "contextMenuStrip1";
             this.contextMenu.Size = new System.Drawing.Size(168, 92);
             // 
-            // exitToolStripMenuItem
+            // cutToolStripMenuItem
             // 
-            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            this.exitToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
-            this.exitToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
-            this.exitToolStripMenuItem.Text = "Cut";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.cutToolStripMenuItem.Name = "cutToolStripMenuItem";
+            this.cutToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
+            this.cutToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            this.cutToolStripMenuItem.Text = "Cut";
+            this.cutToolStripMenuItem.Click += new System.EventHandler(this.cutToolStripMenuItem_Click);
             // 
-            // openToolStripMenuItem
+            // copyToolStripMenuItem
             // 
-            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
-            this.openToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
-            this.openToolStripMenuItem.Text = "Copy";
-            this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+            this.copyToolStripMenuItem.Name = "copyToolStripMenuItem";
+            this.copyToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            this.copyToolStripMenuItem.Text = "Copy";
+            this.copyToolStripMenuItem.Click += new System.EventHandler(this.copyToolStripMenuItem_Click);
             // 
-            // deleteToolStripMenuItem
+            // pasteToolStripMenuItem
             // 
-            this.deleteToolStripMenuItem.Name = "deleteToolStripMenuItem";
-            this.deleteToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
-            this.deleteToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
-            this.deleteToolStripMenuItem.Text = "Paste";
-            this.deleteToolStripMenuItem.Click += new System.EventHandler(this.deleteToolStripMenuItem_Click);
+            this.pasteToolStripMenuItem.Name = "pasteToolStripMenuItem";
+            this.pasteToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
+            this.pasteToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            this.pasteToolStripMenuItem.Text = "Paste";
+            this.pasteToolStripMenuItem.Click += new System.EventHandler(this.pasteToolStripMenuItem_Click);
             // 
-            // deleteToolStripMenuItem1
+            // selectAllToolStripMenuItem
             // 
-            this.deleteToolStripMenuItem1.Name = "deleteToolStripMenuItem1";
-            this.deleteToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-            this.deleteToolStripMenuItem1.Size = new System.Drawing.Size(167, 22);
-            this.deleteToolStripMenuItem1.Text = "Select All";
-            this.deleteToolStripMenuItem1.Click += new System.EventHandler(this.deleteToolStripMenuItem1_Click);
+            this.selectAllToolStripMenuItem.Name = "selectAllToolStripMenuItem";
+            this.selectAllToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
+            this.selectAllToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            this.selectAllToolStripMenuItem.Text = "Select All";
+            this.selectAllToolStripMenuItem.Click += new System.EventHandler(this.selectAllToolStripMenuItem_Click);
             // 
             // lnkLable
             // 
@@ -1356,22 +1356,22 @@ namespace Gold_Ticket
             objUtilities.openUrl(e.LinkText);
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewMessage.SelectAll();
         }

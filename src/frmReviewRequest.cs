@@ -36,10 +36,10 @@ namespace Gold_Ticket
         private Button btnReply;
         private Label lblFilterMessage;
         private ContextMenuStrip contextMenu;
-        private ToolStripMenuItem exitToolStripMenuItem;
-        private ToolStripMenuItem openToolStripMenuItem;
-        private ToolStripMenuItem deleteToolStripMenuItem;
-        private ToolStripMenuItem deleteToolStripMenuItem1;
+        private ToolStripMenuItem cutToolStripMenuItem;
+        private ToolStripMenuItem copyToolStripMenuItem;
+        private ToolStripMenuItem pasteToolStripMenuItem;
+        private ToolStripMenuItem selectAllToolStripMenuItem;
         private LinkLabel lnkLable;
         private System.ComponentModel.IContainer components = null;
 
@@ -449,22 +449,22 @@ namespace Gold_Ticket
             setFiltter();
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewRequest.Cut();
         }
 
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewRequest.Copy();
         }
 
-        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewRequest.Paste();
         }
 
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             txtReviewRequest.SelectAll();
         }
@@ -632,10 +632,10 @@ namespace Gold_Ticket
             this.btnReply = new Button();
             this.lblFilterMessage = new Label();
             this.contextMenu = new ContextMenuStrip(this.components);
-            this.exitToolStripMenuItem = new ToolStripMenuItem();
-            this.openToolStripMenuItem = new ToolStripMenuItem();
-            this.deleteToolStripMenuItem = new ToolStripMenuItem();
-            this.deleteToolStripMenuItem1 = new ToolStripMenuItem();
+            this.cutToolStripMenuItem = new ToolStripMenuItem();
+            this.copyToolStripMenuItem = new ToolStripMenuItem();
+            this.pasteToolStripMenuItem = new ToolStripMenuItem();
+            this.selectAllToolStripMenuItem = new ToolStripMenuItem();
             this.lnkLable = new LinkLabel();
             this.grpRequest.SuspendLayout();
             this.btnPanel.SuspendLayout();
@@ -871,44 +871,44 @@ namespace Gold_Ticket
             // contextMenu
             // 
             this.contextMenu.Items.AddRange(new ToolStripItem[] {
-            this.exitToolStripMenuItem,
-            this.openToolStripMenuItem,
-            this.deleteToolStripMenuItem,
-            this.deleteToolStripMenuItem1});
+            this.cutToolStripMenuItem,
+            this.copyToolStripMenuItem,
+            this.pasteToolStripMenuItem,
+            this.selectAllToolStripMenuItem});
             this.contextMenu.Name = "contextMenuStrip1";
             this.contextMenu.Size = new Size(157, 92);
             // 
-            // exitToolStripMenuItem
+            // cutToolStripMenuItem
             // 
-            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            this.exitToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.X)));
-            this.exitToolStripMenuItem.Size = new Size(156, 22);
-            this.exitToolStripMenuItem.Text = "Cut";
-            this.exitToolStripMenuItem.Click += new EventHandler(this.exitToolStripMenuItem_Click);
+            this.cutToolStripMenuItem.Name = "cutToolStripMenuItem";
+            this.cutToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.X)));
+            this.cutToolStripMenuItem.Size = new Size(156, 22);
+            this.cutToolStripMenuItem.Text = "Cut";
+            this.cutToolStripMenuItem.Click += new EventHandler(this.cutToolStripMenuItem_Click);
             // 
-            // openToolStripMenuItem
+            // copyToolStripMenuItem
             // 
-            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
-            this.openToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.C)));
-            this.openToolStripMenuItem.Size = new Size(156, 22);
-            this.openToolStripMenuItem.Text = "Copy";
-            this.openToolStripMenuItem.Click += new EventHandler(this.openToolStripMenuItem_Click);
+            this.copyToolStripMenuItem.Name = "copyToolStripMenuItem";
+            this.copyToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.C)));
+            this.copyToolStripMenuItem.Size = new Size(156, 22);
+            this.copyToolStripMenuItem.Text = "Copy";
+            this.copyToolStripMenuItem.Click += new EventHandler(this.copyToolStripMenuItem_Click);
             // 
-            // deleteToolStripMenuItem
+            // pasteToolStripMenuItem
             // 
-            this.deleteToolStripMenuItem.Name = "deleteToolStripMenuItem";
-            this.deleteToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.V)));
-            this.deleteToolStripMenuItem.Size = new Size(156, 22);
-            this.deleteToolStripMenuItem.Text = "Paste";
-            this.deleteToolStripMenuItem.Click += new EventHandler(this.deleteToolStripMenuItem_Click);
+            this.pasteToolStripMenuItem.Name = "pasteToolStripMenuItem";
+            this.pasteToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.V)));
+            this.pasteToolStripMenuItem.Size = new Size(156, 22);
+            this.pasteToolStripMenuItem.Text = "Paste";
+            this.pasteToolStripMenuItem.Click += new EventHandler(this.pasteToolStripMenuItem_Click);
             // 
-            // deleteToolStripMenuItem1
+            // selectAllToolStripMenuItem
             // 
-            this.deleteToolStripMenuItem1.Name = "deleteToolStripMenuItem1";
-            this.deleteToolStripMenuItem1.ShortcutKeys = ((Keys)((Keys.Control | Keys.A)));
-            this.deleteToolStripMenuItem1.Size = new Size(156, 22);
-            this.deleteToolStripMenuItem1.Text = "Select All";
-            this.deleteToolStripMenuItem1.Click += new EventHandler(this.deleteToolStripMenuItem1_Click);
+            this.selectAllToolStripMenuItem.Name = "selectAllToolStripMenuItem";
+            this.selectAllToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.A)));
+            this.selectAllToolStripMenuItem.Size = new Size(156, 22);
+            this.selectAllToolStripMenuItem.Text = "Select All";
+            this.selectAllToolStripMenuItem.Click += new EventHandler(this.selectAllToolStripMenuItem_Click);
             // 
             // lnkLable
             // 
