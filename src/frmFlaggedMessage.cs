@@ -295,11 +295,11 @@ namespace Gold_Ticket
 
                 // Copies only the current row into a new table of the same schema, so the print
                 // form gets just this message.
-                GoldTicketData.flaggedmsgsDataTable factoryLogsDT = new GoldTicketData.flaggedmsgsDataTable();
-                factoryLogsDT.Rows.Add(msgDT.Rows[index].ItemArray);
+                GoldTicketData.flaggedmsgsDataTable printDT = new GoldTicketData.flaggedmsgsDataTable();
+                printDT.Rows.Add(msgDT.Rows[index].ItemArray);
                 frmPrintShow objfrmPrintShow = new frmPrintShow();
                 objfrmPrintShow.Text = "Print Messages";
-                objfrmPrintShow.setFlaggedMessageTable(factoryLogsDT);
+                objfrmPrintShow.setFlaggedMessageTable(printDT);
                 objfrmPrintShow.ShowDialog();
                 objfrmPrintShow.Dispose();
             }

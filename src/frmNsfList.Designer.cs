@@ -28,7 +28,7 @@ namespace Gold_Ticket
             this.btnFristArrow = new System.Windows.Forms.Button();
             this.btnRightArrow = new System.Windows.Forms.Button();
             this.btnSearch = new System.Windows.Forms.Button();
-            this.btnEdit = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.Button();
             this.btnLeftArrow = new System.Windows.Forms.Button();
             this.contextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.cutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -74,7 +74,7 @@ namespace Gold_Ticket
             this.btnPanel.Controls.Add(this.btnFristArrow);
             this.btnPanel.Controls.Add(this.btnRightArrow);
             this.btnPanel.Controls.Add(this.btnSearch);
-            this.btnPanel.Controls.Add(this.btnEdit);
+            this.btnPanel.Controls.Add(this.btnAdd);
             this.btnPanel.Controls.Add(this.btnLeftArrow);
             this.btnPanel.Location = new System.Drawing.Point(27, 279);
             this.btnPanel.Name = "btnPanel";
@@ -163,18 +163,18 @@ namespace Gold_Ticket
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             this.btnSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.control_KeyPress);
             // 
-            // btnEdit
+            // btnAdd
             // 
-            this.btnEdit.FlatAppearance.BorderSize = 0;
-            this.btnEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnEdit.Image = global::Gold_Ticket.Properties.Resources.add1;
-            this.btnEdit.Location = new System.Drawing.Point(409, 8);
-            this.btnEdit.Name = "btnEdit";
-            this.btnEdit.Size = new System.Drawing.Size(60, 79);
-            this.btnEdit.TabIndex = 8;
-            this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.Click += new System.EventHandler(this.btnComment_Click);
-            this.btnEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.control_KeyPress);
+            this.btnAdd.FlatAppearance.BorderSize = 0;
+            this.btnAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAdd.Image = global::Gold_Ticket.Properties.Resources.add1;
+            this.btnAdd.Location = new System.Drawing.Point(409, 8);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(60, 79);
+            this.btnAdd.TabIndex = 8;
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnAdd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.control_KeyPress);
             // 
             // btnLeftArrow
             // 
@@ -256,7 +256,7 @@ namespace Gold_Ticket
 
         #endregion
 
-        private System.Windows.Forms.Button btnEdit;
+        private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnRefresh;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnSearch;

@@ -66,7 +66,7 @@ namespace Gold_Ticket
                 txtNsfList.Text = objUtilities.displayFeedBackNSF(fbackDT.Rows[index]);
         }
         //method that launch the frmNsfListFor Form
-        private void btnComment_Click(object sender, EventArgs e)
+        private void btnAdd_Click(object sender, EventArgs e)
         {
             openAddNSFForm();
         }

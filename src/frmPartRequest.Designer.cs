@@ -20,7 +20,7 @@ namespace Gold_Ticket
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.editListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.list1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.listToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.list2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.list3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.signatureToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,7 +66,7 @@ namespace Gold_Ticket
             // 
             this.editListToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.list1ToolStripMenuItem,
-            this.listToolStripMenuItem,
+            this.list2ToolStripMenuItem,
             this.list3ToolStripMenuItem});
             this.editListToolStripMenuItem.Name = "editListToolStripMenuItem";
             this.editListToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
@@ -79,12 +79,12 @@ namespace Gold_Ticket
             this.list1ToolStripMenuItem.Text = "List &1";
             this.list1ToolStripMenuItem.Click += new System.EventHandler(this.list1ToolStripMenuItem_Click);
             // 
-            // listToolStripMenuItem
+            // list2ToolStripMenuItem
             // 
-            this.listToolStripMenuItem.Name = "listToolStripMenuItem";
-            this.listToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
-            this.listToolStripMenuItem.Text = "List &2";
-            this.listToolStripMenuItem.Click += new System.EventHandler(this.listToolStripMenuItem_Click);
+            this.list2ToolStripMenuItem.Name = "list2ToolStripMenuItem";
+            this.list2ToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
+            this.list2ToolStripMenuItem.Text = "List &2";
+            this.list2ToolStripMenuItem.Click += new System.EventHandler(this.list2ToolStripMenuItem_Click);
             // 
             // list3ToolStripMenuItem
             // 
@@ -362,7 +362,7 @@ namespace Gold_Ticket
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem editListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem list1ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem listToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem list2ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem list3ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem signatureToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;

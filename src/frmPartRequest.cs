@@ -102,7 +102,7 @@ namespace Gold_Ticket
             new frmList() { flag = 1, Text = "Member Code for List 1" }.ShowDialog();
         }
 
-        private void listToolStripMenuItem_Click(object sender, EventArgs e)
+        private void list2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             clearContols();
             new frmList() { flag = 2, Text = "Member Code for List 2" }.ShowDialog();

@@ -257,7 +257,7 @@ using Gold_Ticket.UtilCode;
 /// Parameter           : sender,e
 /// Return              : Void
 ///##########################################################################
-/// Function            : readAllMessageRead()
+/// Function            : hasUnreadMessages()
 /// Description         : It checks whether any unread message is left
 /// Global Variable     : N/A
 /// Parameter           : NULL
@@ -989,7 +989,7 @@ namespace Gold_Ticket
                         msgSentDT.Rows[index]["grp"] = Utilities.readCounter.ToString(); 
                         displayMessage(objUtilities.displayMessage(msgSentDT.Rows[index]), msgSentDT.Rows[index]);
 
-                        if (!readAllMessageRead())
+                        if (!hasUnreadMessages())
                         {
                             frmMainMdi.createInstance().toolStripInbox.Image = Properties.Resources.inboxEmpty;
                             frmMainMdi.createInstance().Refresh();
@@ -1040,7 +1040,7 @@ namespace Gold_Ticket
                     msgSentDT.Rows[index]["grp"] = Utilities.readCounter.ToString();
                     displayMessage(objUtilities.displayMessage(msgSentDT.Rows[index]), msgSentDT.Rows[index]);
 
-                    if (!readAllMessageRead())
+                    if (!hasUnreadMessages())
                     {
                         frmMainMdi.createInstance().toolStripInbox.Image = Properties.Resources.inboxEmpty;
                         frmMainMdi.createInstance().Refresh();
@@ -1094,7 +1094,7 @@ namespace Gold_Ticket
                 }
                 // Unlike the other moves, this check also runs when no fresh row was found behind
                 // the current one.
-                if (!readAllMessageRead())
+                if (!hasUnreadMessages())
                 {
                     frmMainMdi.createInstance().toolStripInbox.Image = Properties.Resources.inboxEmpty;
                     frmMainMdi.createInstance().Refresh();
@@ -1137,7 +1137,7 @@ namespace Gold_Ticket
                         msgSentDT.Rows[index]["grp"] = Utilities.readCounter.ToString();
                         displayMessage(objUtilities.displayMessage(msgSentDT.Rows[index]), msgSentDT.Rows[index]);
 
-                        if (!readAllMessageRead())
+                        if (!hasUnreadMessages())
                         {
                             frmMainMdi.createInstance().toolStripInbox.Image = Properties.Resources.inboxEmpty;
                             frmMainMdi.createInstance().Refresh();
@@ -1526,7 +1526,7 @@ namespace Gold_Ticket
         {
             if (inbox != 0 && msgSentDT != null)
             {
-                if (!readAllMessageRead())
+                if (!hasUnreadMessages())
                 {
                     frmMainMdi.createInstance().toolStripInbox.Image = Properties.Resources.inboxEmpty;
                     frmMainMdi.createInstance().Refresh();
@@ -1543,7 +1543,7 @@ namespace Gold_Ticket
             Properties.locations.Default.Save();
         }
 
-        private bool readAllMessageRead()
+        private bool hasUnreadMessages()
         {
             // True while at least one row still has an empty, "0" or null grp, meaning it has
             // never been opened. Callers switch the inbox icon to empty only when this returns

@@ -152,7 +152,7 @@ namespace Gold_Ticket
         {
             objfrmPartRequest = frmPartRequest.createInstance();
             objfrmPartRequest.FormClosed += new FormClosedEventHandler(objfrmPartRequest_FormClosed);
-            string strTemp = string.Empty;
+            string strSender = string.Empty;
             if (msgDT.Rows.Count > 0)
             {
                 // Edit takes uCode from column 2. Reply takes the first comma-separated entry of
@@ -164,8 +164,8 @@ namespace Gold_Ticket
                 }
                 else
                 {
-                    strTemp = msgDT.Rows[index][1].ToString();
-                    objfrmPartRequest.uCode = strTemp.Split(',')[0];
+                    strSender = msgDT.Rows[index][1].ToString();
+                    objfrmPartRequest.uCode = strSender.Split(',')[0];
                     objfrmPartRequest.Text = "Reply Message";
                 }
                 // The leading newline puts the quoted text on a line below where the reply starts.
@@ -371,17 +371,17 @@ namespace Gold_Ticket
             {
                 lnkLable.Visible = true;
                 index = 0;
-                // This local msgDT hides the field. Matching rows are gathered here first, then
-                // the field is cleared and replaced with a copy.
-                msgdataDataTable msgDT = new msgdataDataTable();
+                // Matching rows are gathered here first, then the field is cleared and replaced
+                // with a copy.
+                msgdataDataTable resultDT = new msgdataDataTable();
                 foreach (DataRow dr in mdr)
                 {
-                    msgDT.Rows.Add(dr.ItemArray);
+                    resultDT.Rows.Add(dr.ItemArray);
                 }
                 lblFilterMessage.Text = "Search Result: " + mdr.Length.ToString() + " messages found";
                 lblFilterMessage.Visible = true;
                 this.msgDT.Rows.Clear();
-                this.msgDT = (msgdataDataTable)msgDT.Copy();
+                this.msgDT = (msgdataDataTable)resultDT.Copy();
                 displayMessage(
                         objUtilities.displayMessage(this.msgDT.Rows[index]),
                         this.msgDT.Rows[index]);

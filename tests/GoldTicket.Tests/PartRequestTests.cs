@@ -123,7 +123,7 @@ namespace GoldTicket.Tests
                 TextBox to = Ui.Get<TextBox>(d, "txtToCode");
                 CheckBox[] chk = { Ui.Get<CheckBox>(d, "chkUserList1"), Ui.Get<CheckBox>(d, "chkUserList2"), Ui.Get<CheckBox>(d, "chkUserList3") };
                 Ui.Get<ToolStripMenuItem>(d, "list1ToolStripMenuItem").PerformClick();
-                Ui.Get<ToolStripMenuItem>(d, "listToolStripMenuItem").PerformClick();
+                Ui.Get<ToolStripMenuItem>(d, "list2ToolStripMenuItem").PerformClick();
                 Ui.Get<ToolStripMenuItem>(d, "list3ToolStripMenuItem").PerformClick();
                 foreach (CheckBox c in chk)
                     c.Checked = true;

@@ -154,7 +154,7 @@ namespace GoldTicket.Tests
 
             string customer = "Walt Ruiz " + Guid.NewGuid().ToString("N").Substring(0, 8);
             bool stayedOpen = false;
-            Ui.Run(() => Ui.Click(nsf, "btnEdit"), Ui.Later(a =>
+            Ui.Run(() => Ui.Click(nsf, "btnAdd"), Ui.Later(a =>
             {
                 Ui.Get<TextBox>(a, "txtToCode").Text = customer;
                 Ui.Get<RichTextBox>(a, "txtNsf").Text = "cheque 1042 returned <unpaid>";
