@@ -86,7 +86,7 @@ namespace Gold_Ticket
         {
             // Enter moves focus to the feedback box rather than submitting; every other key goes
             // to closeForm, which gets the form so it can close it.
-            if (e.KeyChar == (char)13)            
+            if (e.KeyChar == (char)Keys.Enter)            
                 txtFeedback.Focus();            
             else            
                 objUtilities.closeForm(e, this);            

@@ -100,7 +100,7 @@ namespace Gold_Ticket
         {
             // Enter moves focus on from the recipient box to the phone box, and from the phone
             // box to the notice box; every other key goes to closeForm.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (sender == txtToCode)
                     txtPhone.Focus();

@@ -289,9 +289,8 @@ namespace Gold_Ticket
 
         private void control_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key value 113 is F2 in the Keys enum, so F2 sends from any control wired to this
-            // handler.
-            if (e.KeyValue == 113)
+            // F2 sends from any control wired to this handler.
+            if (e.KeyCode == Keys.F2)
             {
                 sendMessage();
             }
