@@ -296,7 +296,7 @@ namespace Gold_Ticket
 			// discard unsaved moves.
 			listBoxSelected.Items.Clear();
 			listBoxChoice.Items.Clear();
-			string[] tempTypeCode = new string[100];
+			string[] tempTypeCode;
 			// The setting holds a comma-separated list, as written by btnSave_Click. An empty
 			// setting splits into one empty string, which the check below skips.
 			string[] typeCode = Properties.Settings.Default.TypeCode.Split(',');

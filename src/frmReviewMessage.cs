@@ -1497,8 +1497,7 @@ namespace Gold_Ticket
         private void setTable()
         {
             msgdataDataTable tmpMsg = Utilities.msgDT;
-            // This array is replaced by the Select result before it is read.
-            DataRow[] drs = new DataRow[100];
+            DataRow[] drs;
 
             if (inbox == 0)
             {

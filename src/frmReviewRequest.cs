@@ -580,8 +580,7 @@ namespace Gold_Ticket
         /// </summary>
         private void mergeRecords()
         {
-            msgdataDataTable tempMsgDT = new msgdataDataTable();
-            tempMsgDT = objDAL.getReviewRequest(msgoid);
+            msgdataDataTable tempMsgDT = objDAL.getReviewRequest(msgoid);
             if (tempMsgDT != null && tempMsgDT.Rows.Count > 0)
             {
                 msgDT.Merge(tempMsgDT);

@@ -244,7 +244,7 @@ namespace Gold_Ticket
 		{
 			string strSearch="";
 			int intIndex=0;
-			DataRow[] dr=new DataRow[dt.Rows.Count];
+			DataRow[] dr;
 			// Order matters because each later block overwrites strSearch. The first two blocks
 			// clear the boxes so that no later block can match after them.
 			if (!this.txtDate.Text.Trim().Equals("") && !this.txtMemCode.Text.Equals("") && !this.txtfrom.Text.Equals(""))

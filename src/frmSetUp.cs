@@ -74,7 +74,7 @@ namespace Gold_Ticket
                 {
 
                     //Apply the changed font and color
-                    SetFontColor objSetFontColor = new SetFontColor(objFontDialog.Font, objFontDialog.Color);
+                    new SetFontColor(objFontDialog.Font, objFontDialog.Color);
                     //Display a message 
                     tstLabel.Font = objFontDialog.Font;
                     tstLabel.ForeColor = objFontDialog.Color;
@@ -124,7 +124,7 @@ namespace Gold_Ticket
                
                 // Unlike the font colour, the background colour is not checked against the
                 // reserved colours.
-                SetFontColor objSetFontColor = new SetFontColor(objColorDialog.Color);
+                new SetFontColor(objColorDialog.Color);
                 
             }
 
