@@ -132,7 +132,7 @@ namespace Gold_Ticket
             // Lets another form, such as the search dialog, jump to a row; keeping index in step
             // makes the arrows move on from that row.
             this.index = index;
-            this.txtFeedback.Text=  this.txtFeedback.Text = objUtilities.displayFeedBackNSF(dr);
+            this.txtFeedback.Text = objUtilities.displayFeedBackNSF(dr);
         }
 
         #region Feedback Navigation event methods

@@ -231,7 +231,7 @@ namespace Gold_Ticket
         /// </summary>
         void sendMessage()
         {
-            bool flag = true;
+            bool sent = true;
 
             if(txtToCode.Text.Trim().Equals(String.Empty) &&  txtPartRequest.Text.Trim().Equals(String.Empty))
             {
@@ -261,12 +261,12 @@ namespace Gold_Ticket
 
             else
             {
-                flag = objDAL.sendMessage(objUtilities.userCode, txtToCode.Text.Trim(), txtPartRequest.Text.Trim());
+                sent = objDAL.sendMessage(objUtilities.userCode, txtToCode.Text.Trim(), txtPartRequest.Text.Trim());
             }
 
             // A false result from the send is read as an unknown member. The window stays open,
             // and the user may start a member rebuild.
-            if (flag)
+            if (sent)
             {
                 Close();
             }
@@ -274,7 +274,7 @@ namespace Gold_Ticket
             {
                 DialogResult isRebuild = DialogResult.None;
 
-                if (!flag)
+                if (!sent)
                 {
                     isRebuild = MessageBox.Show("Member " + txtToCode.Text.Trim() + " Does not exist, Do you want to refresh member database ?", " Problem", MessageBoxButtons.YesNo);
                 }
